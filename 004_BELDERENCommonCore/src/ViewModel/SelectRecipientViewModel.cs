@@ -1,4 +1,5 @@
 using GalaSoft.MvvmLight.Command;
+using BELDEREN.Common.Core.Data;
 using BELDEREN.Common.Core.Data.Domain;
 using BELDEREN.Common.Core.Data.Extensions;
 using BELDEREN.Common.Core.Data.Models;

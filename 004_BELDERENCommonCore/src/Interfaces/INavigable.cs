@@ -1,0 +1,10 @@
+namespace BELDEREN.Common.Core.Interfaces
+{
+    /// <summary>
+    /// Something that navigates through the given navigation service.
+    /// </summary>
+    public interface INavigable
+    {
+        INavigationService NavigationService { get; }
+    }
+}
