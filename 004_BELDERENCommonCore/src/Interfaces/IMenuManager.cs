@@ -8,7 +8,7 @@ namespace BELDEREN.Common.Core.Interfaces
     /// </summary>
     public interface IMenuManager
     {
-        FastObservableCollection<MenuItem> MenuItems { get; set; }
+        FastObservableCollection<MenuItem> MenuItems { get; }
 
         MenuItem SelectedItem { get; }
 
