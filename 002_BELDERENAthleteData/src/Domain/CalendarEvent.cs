@@ -35,6 +35,10 @@ namespace BELDEREN.Athlete.Data.Domain
         /// carries its own required status.
         /// </summary>
         public int? EventStatusId { get; set; }
+        /// <summary>
+        /// Display text of the event's hours, built by the agenda screen; empty for all-day events.
+        /// </summary>
+        public string Time { get; set; }
     }
 
     /// <summary>
