@@ -44,14 +44,15 @@ namespace BELDEREN.Athlete.Core
                     "BELDEREN.Athlete.Data.Resources.Languages." +
                     SettingsManager.LanguageTwoLetter + ".json");
             });
-            // AccountModifier becomes a path segment of the login route, giving
+            // The environment variables BELDEREN_ORCHESTRATOR_URL and BELDEREN_SERVICE_URL, when
+            // set, replace the literal hosts. AccountModifier becomes a path segment of the login route, giving
             // "/api/Player/Account/Login".
             SimpleIoc.Default.Register(() =>
             {
                 return new AppConfiguration
                 {
-                    OrchestratorUrl = "https://orchestrator.sample-host.example",
-                    ServiceBaseUrl = "https://api.sample-host.example",
+                    OrchestratorUrl = System.Environment.GetEnvironmentVariable("BELDEREN_ORCHESTRATOR_URL") ?? "https://orchestrator.sample-host.example",
+                    ServiceBaseUrl = System.Environment.GetEnvironmentVariable("BELDEREN_SERVICE_URL") ?? "https://api.sample-host.example",
                     HasSubscriptions = false,
                     AccountModifier = "Player"
                 };

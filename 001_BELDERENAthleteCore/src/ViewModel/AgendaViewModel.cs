@@ -17,6 +17,7 @@ using BELDEREN.Common.Core.Data.Models.BaseModels;
 using BELDEREN.Athlete.Data.Models.ResponseModels;
 using BELDEREN.Athlete.Data.Domain;
 using BELDEREN.Common.Core.Data;
+using CalendarEvent = BELDEREN.Athlete.Data.Domain.CalendarEvent;
 
 namespace BELDEREN.Athlete.Core.ViewModel
 {

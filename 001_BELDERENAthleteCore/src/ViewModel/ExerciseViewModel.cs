@@ -34,13 +34,13 @@ namespace BELDEREN.Athlete.Core.ViewModel
             {
                 switch (Exercise.TrainingMethodTypeId)
                 {
-                    case Data.Enums.TrainingMethodTypeEnum.Traditional:
+                    case Data.Enums.TrainingMethodTypeEnum.TraditionalTraining:
                         return Exercise.Traditional.Length;
-                    case Data.Enums.TrainingMethodTypeEnum.Velocity:
+                    case Data.Enums.TrainingMethodTypeEnum.VelocityTraining:
                         return Exercise.Velocity.Length;
-                    case Data.Enums.TrainingMethodTypeEnum.Eccentric:
+                    case Data.Enums.TrainingMethodTypeEnum.EccentricTraining:
                         return Exercise.Eccentric.Length;
-                    case Data.Enums.TrainingMethodTypeEnum.EnergeticSystem:
+                    case Data.Enums.TrainingMethodTypeEnum.EnergeticSystems:
                         return Exercise.EnergeticSystem.Length;
                     default:
                         return 0;

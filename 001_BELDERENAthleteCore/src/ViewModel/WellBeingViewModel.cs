@@ -379,7 +379,7 @@ namespace BELDEREN.Athlete.Core.ViewModel
                 mood: Mood,
                 urineColorLevel: UrineColorLevel,
                 Convert.ToSingle(temperature),
-                injuries: Injuries.ToList()), SelectedDate);
+                records: Injuries.ToList()), SelectedDate);
 
             if (result != null && result.WasSuccessful)
             {
