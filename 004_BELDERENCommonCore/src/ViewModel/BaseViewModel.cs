@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using GalaSoft.MvvmLight;
@@ -43,9 +44,10 @@ namespace BELDEREN.Common.Core.ViewModel
         }
 
         /// <summary>
-        /// True while the device has a network interface that is up (loopback aside).
+        /// True while the device has a network interface that is up; loopback counts, since the
+        /// service may run on this machine.
         /// </summary>
-        public bool IsConnected => NetworkInterface.GetIsNetworkAvailable();
+        public bool IsConnected => NetworkInterface.GetAllNetworkInterfaces().Any(n => n.OperationalStatus == OperationalStatus.Up);
 
         /// <summary>
         /// True when the service reports Success. Otherwise the service's error messages (or, when
