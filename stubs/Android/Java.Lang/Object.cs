@@ -1,0 +1,62 @@
+// Stands in for Java.Lang.Object of the Android host (Mono.Android). There is no Java VM here:
+// an object made in managed code has no Java peer (Handle == IntPtr.Zero), and a JNI reference,
+// which is always the null reference, wraps to null.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+    [Register("java/lang/Object", DoNotGenerateAcw = true)]
+    public class Object : IJavaObject, IDisposable, IJavaPeerable
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
+
+        IntPtr handle;
+
+        public Object()
+        {
+        }
+
+        public Object(IntPtr handle, JniHandleOwnership transfer)
+        {
+            SetHandle(handle, transfer);
+        }
+
+        public IntPtr Handle => handle;
+
+        public virtual JniPeerMembers JniPeerMembers => _members;
+
+        protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected virtual Type ThresholdType => _members.ManagedPeerType;
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            handle = value;
+        }
+
+        /// <summary>The wrapper of a JNI reference: null for the null reference, the only one here.</summary>
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer)
+            where T : class, IJavaObject
+        {
+            return null;
+        }
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
+            where T : class, IJavaObject
+        {
+            return GetObject<T>(handle, transfer);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+        }
+    }
+}
