@@ -57,7 +57,7 @@ namespace Org.Threeten.BP {
 		/// <summary>
 		/// The value is read from Java on every access and is not cached.
 		/// </summary>
-		public bool IsLeap {
+		public unsafe bool IsLeap {
 			[global::Android.Runtime.Register ("isLeap", "()Z", "")]
 			get {
 				const string __id = "isLeap.()Z";
@@ -68,7 +68,7 @@ namespace Org.Threeten.BP {
 		/// <summary>
 		/// The year is returned as an int, while the static InvokeIsLeap takes a long.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "")]
 			get {
 				const string __id = "getValue.()I";

@@ -718,7 +718,7 @@ namespace Org.Threeten.BP.Chrono
         /// Each read makes a new static Java call and wraps the returned Set; cache the result if
         /// it is read repeatedly.
         /// </summary>
-        public static System.Collections.Generic.ICollection<global::Org.Threeten.BP.Chrono.Chronology?>? AvailableChronologies {
+        public static unsafe System.Collections.Generic.ICollection<global::Org.Threeten.BP.Chrono.Chronology?>? AvailableChronologies {
             [global::Android.Runtime.Register ("getAvailableChronologies", "()Ljava/util/Set;", "")]
             get {
                 // TransferLocalRef gives the JavaSet wrapper ownership of the returned local

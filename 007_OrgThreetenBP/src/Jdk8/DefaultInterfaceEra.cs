@@ -51,7 +51,7 @@ namespace Org.Threeten.BP.Jdk8 {
 		/// fails.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DefaultInterfaceEra () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe DefaultInterfaceEra () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a derived constructor or the runtime has already bound a
 			// Java peer, so a second Java object must not be made.

@@ -38,7 +38,7 @@ namespace Org.Threeten.BP.Jdk8 {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.threeten.bp.jdk8']/class[@name='DefaultInterfaceTemporal']/constructor[@name='DefaultInterfaceTemporal' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DefaultInterfaceTemporal () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe DefaultInterfaceTemporal () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a derived constructor or the runtime has already bound a Java
 			// peer.

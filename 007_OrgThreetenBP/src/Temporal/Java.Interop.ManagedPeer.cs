@@ -10,7 +10,7 @@ namespace Org.Threeten.BP.Temporal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='TemporalQueries']/method[@name='chronology' and count(parameter)=0]"
 		[Register ("chronology", "()Lorg/threeten/bp/temporal/TemporalQuery;", "")]
-		public static global::Org.Threeten.BP.Temporal.ITemporalQuery? Chronology ()
+		public static unsafe global::Org.Threeten.BP.Temporal.ITemporalQuery? Chronology ()
 		{
 			// The key is the name plus the JNI signature and must match the Java method exactly,
 			// or the lookup fails when the method is first called.
@@ -28,7 +28,7 @@ namespace Org.Threeten.BP.Temporal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='TemporalQueries']/method[@name='localDate' and count(parameter)=0]"
 		[Register ("localDate", "()Lorg/threeten/bp/temporal/TemporalQuery;", "")]
-		public static global::Org.Threeten.BP.Temporal.ITemporalQuery? LocalDate ()
+		public static unsafe global::Org.Threeten.BP.Temporal.ITemporalQuery? LocalDate ()
 		{
 			const string __id = "localDate.()Lorg/threeten/bp/temporal/TemporalQuery;";
 			try {
@@ -40,7 +40,7 @@ namespace Org.Threeten.BP.Temporal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='TemporalQueries']/method[@name='localTime' and count(parameter)=0]"
 		[Register ("localTime", "()Lorg/threeten/bp/temporal/TemporalQuery;", "")]
-		public static global::Org.Threeten.BP.Temporal.ITemporalQuery? LocalTime ()
+		public static unsafe global::Org.Threeten.BP.Temporal.ITemporalQuery? LocalTime ()
 		{
 			const string __id = "localTime.()Lorg/threeten/bp/temporal/TemporalQuery;";
 			try {
@@ -52,7 +52,7 @@ namespace Org.Threeten.BP.Temporal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='TemporalQueries']/method[@name='offset' and count(parameter)=0]"
 		[Register ("offset", "()Lorg/threeten/bp/temporal/TemporalQuery;", "")]
-		public static global::Org.Threeten.BP.Temporal.ITemporalQuery? Offset ()
+		public static unsafe global::Org.Threeten.BP.Temporal.ITemporalQuery? Offset ()
 		{
 			const string __id = "offset.()Lorg/threeten/bp/temporal/TemporalQuery;";
 			try {
@@ -64,7 +64,7 @@ namespace Org.Threeten.BP.Temporal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='TemporalQueries']/method[@name='precision' and count(parameter)=0]"
 		[Register ("precision", "()Lorg/threeten/bp/temporal/TemporalQuery;", "")]
-		public static global::Org.Threeten.BP.Temporal.ITemporalQuery? Precision ()
+		public static unsafe global::Org.Threeten.BP.Temporal.ITemporalQuery? Precision ()
 		{
 			const string __id = "precision.()Lorg/threeten/bp/temporal/TemporalQuery;";
 			try {
@@ -76,7 +76,7 @@ namespace Org.Threeten.BP.Temporal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='TemporalQueries']/method[@name='zone' and count(parameter)=0]"
 		[Register ("zone", "()Lorg/threeten/bp/temporal/TemporalQuery;", "")]
-		public static global::Org.Threeten.BP.Temporal.ITemporalQuery? Zone ()
+		public static unsafe global::Org.Threeten.BP.Temporal.ITemporalQuery? Zone ()
 		{
 			const string __id = "zone.()Lorg/threeten/bp/temporal/TemporalQuery;";
 			try {
@@ -88,7 +88,7 @@ namespace Org.Threeten.BP.Temporal {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='TemporalQueries']/method[@name='zoneId' and count(parameter)=0]"
 		[Register ("zoneId", "()Lorg/threeten/bp/temporal/TemporalQuery;", "")]
-		public static global::Org.Threeten.BP.Temporal.ITemporalQuery? ZoneId ()
+		public static unsafe global::Org.Threeten.BP.Temporal.ITemporalQuery? ZoneId ()
 		{
 			const string __id = "zoneId.()Lorg/threeten/bp/temporal/TemporalQuery;";
 			try {
@@ -239,7 +239,7 @@ namespace Org.Threeten.BP.Temporal {
 	public sealed partial class ValueRange : global::Java.Lang.Object, global::Java.IO.ISerializable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='ValueRange']/method[@name='isFixed' and count(parameter)=0]"
-		public bool IsFixed {
+		public unsafe bool IsFixed {
 			[Register ("isFixed", "()Z", "")]
 			get {
 				const string __id = "isFixed.()Z";
@@ -253,7 +253,7 @@ namespace Org.Threeten.BP.Temporal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='ValueRange']/method[@name='isIntValue' and count(parameter)=0]"
-		public bool IsIntValue {
+		public unsafe bool IsIntValue {
 			[Register ("isIntValue", "()Z", "")]
 			get {
 				const string __id = "isIntValue.()Z";
@@ -267,7 +267,7 @@ namespace Org.Threeten.BP.Temporal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='ValueRange']/method[@name='getLargestMinimum' and count(parameter)=0]"
-		public long LargestMinimum {
+		public unsafe long LargestMinimum {
 			[Register ("getLargestMinimum", "()J", "")]
 			get {
 				const string __id = "getLargestMinimum.()J";
@@ -280,7 +280,7 @@ namespace Org.Threeten.BP.Temporal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='ValueRange']/method[@name='getMaximum' and count(parameter)=0]"
-		public long Maximum {
+		public unsafe long Maximum {
 			[Register ("getMaximum", "()J", "")]
 			get {
 				const string __id = "getMaximum.()J";
@@ -292,7 +292,7 @@ namespace Org.Threeten.BP.Temporal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='ValueRange']/method[@name='getMinimum' and count(parameter)=0]"
-		public long Minimum {
+		public unsafe long Minimum {
 			[Register ("getMinimum", "()J", "")]
 			get {
 				const string __id = "getMinimum.()J";
@@ -304,7 +304,7 @@ namespace Org.Threeten.BP.Temporal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='ValueRange']/method[@name='getSmallestMaximum' and count(parameter)=0]"
-		public long SmallestMaximum {
+		public unsafe long SmallestMaximum {
 			[Register ("getSmallestMaximum", "()J", "")]
 			get {
 				const string __id = "getSmallestMaximum.()J";
@@ -493,7 +493,7 @@ namespace Org.Threeten.BP.Temporal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='WeekFields']/method[@name='getFirstDayOfWeek' and count(parameter)=0]"
-		public global::Org.Threeten.BP.DayOfWeek? FirstDayOfWeek {
+		public unsafe global::Org.Threeten.BP.DayOfWeek? FirstDayOfWeek {
 			[Register ("getFirstDayOfWeek", "()Lorg/threeten/bp/DayOfWeek;", "")]
 			get {
 				const string __id = "getFirstDayOfWeek.()Lorg/threeten/bp/DayOfWeek;";
@@ -506,7 +506,7 @@ namespace Org.Threeten.BP.Temporal {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp.temporal']/class[@name='WeekFields']/method[@name='getMinimalDaysInFirstWeek' and count(parameter)=0]"
-		public int MinimalDaysInFirstWeek {
+		public unsafe int MinimalDaysInFirstWeek {
 			[Register ("getMinimalDaysInFirstWeek", "()I", "")]
 			get {
 				const string __id = "getMinimalDaysInFirstWeek.()I";
