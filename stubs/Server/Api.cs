@@ -178,8 +178,8 @@ namespace BELDEREN.Server
             }));
             On("POST", "/api/Notifications/SetAllArchived", true, c =>
             {
-                // An empty body archives every type.
-                var types = c.Bytes.Length == 0 ? null : c.Body<ArchiveAllRequest>()?.TaskTypes;
+                // An empty body is what ArchiveAllMessagesAsync sends: it archives the messages.
+                var types = c.Bytes.Length == 0 ? new List<NotificationTaskTypeEnum> { NotificationTaskTypeEnum.Message } : c.Body<ArchiveAllRequest>()?.TaskTypes;
                 foreach (var item in store.Notifications.Where(n => types == null || types.Count == 0 || types.Contains(n.TaskTypeId)))
                 {
                     store.Archived.Add(item.Id);
