@@ -1,5 +1,6 @@
 // Stands in for Android.Widget.LinearLayout of the Android host (Mono.Android). There is no Java
-// VM and nothing is measured or drawn here: a LinearLayout is a plain managed ViewGroup.
+// VM and nothing is measured or drawn here: a LinearLayout is a plain managed ViewGroup that gives
+// the children inflated into it LinearLayout.LayoutParams, as on Android.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -36,8 +37,31 @@ namespace Android.Widget
         {
         }
 
+        public override ViewGroup.LayoutParams GenerateLayoutParams(IAttributeSet attrs)
+        {
+            var size = ViewGroup.LayoutParams.Read(attrs);
+            return new LayoutParams(size.Width, size.Height);
+        }
+
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
+        }
+
+        [Register("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
+        public new class LayoutParams : MarginLayoutParams
+        {
+            public LayoutParams(int width, int height)
+                : base(width, height)
+            {
+            }
+
+            public LayoutParams(int width, int height, float weight)
+                : base(width, height)
+            {
+                Weight = weight;
+            }
+
+            public float Weight { get; set; }
         }
     }
 }

@@ -28,4 +28,9 @@ namespace Java.Util
     public interface INavigableMap : IJavaObject
     {
     }
+
+    [Register("java/util/Calendar", DoNotGenerateAcw = true)]
+    public abstract class Calendar : Java.Lang.Object
+    {
+    }
 }
