@@ -1,84 +1,65 @@
+// This class keeps managed state because no Java VM is here: a CalendarDay holds its year, month
+// and day itself instead of reading them from a Java peer, so that the calendar views work on the
+// stand-in host. Two days are equal when their dates are, as in the Java class.
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Dorberel.Materialcalendarview {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorberel.materialcalendarview']/class[@name='CalendarDay']"
 	[global::Android.Runtime.Register ("com/dorberel/materialcalendarview/CalendarDay", DoNotGenerateAcw=true)]
 	public sealed class CalendarDay : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dorberel/materialcalendarview/CalendarDay", typeof (CalendarDay));
 
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
+		readonly DateTime date;
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		internal CalendarDay (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		CalendarDay (DateTime date)
 		{
+			this.date = date;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorberel.materialcalendarview']/class[@name='CalendarDay']/method[@name='getDate' and count(parameter)=0]"
-		public unsafe global::Org.Threeten.BP.LocalDate Date {
-			[Register ("getDate", "()Lorg/threeten/bp/LocalDate;", "")]
-			get {
-				const string __id = "getDate.()Lorg/threeten/bp/LocalDate;";
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Org.Threeten.BP.LocalDate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorberel.materialcalendarview']/class[@name='CalendarDay']/method[@name='getDay' and count(parameter)=0]"
-		public unsafe int Day {
+		public int Day {
 			[Register ("getDay", "()I", "")]
-			get {
-				const string __id = "getDay.()I";
-				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-			}
+			get { return date.Day; }
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorberel.materialcalendarview']/class[@name='CalendarDay']/method[@name='getMonth' and count(parameter)=0]"
-		public unsafe int Month {
+		public int Month {
 			// From 1 (January) to 12 (December), as From takes it.
 			[Register ("getMonth", "()I", "")]
-			get {
-				const string __id = "getMonth.()I";
-				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-			}
+			get { return date.Month; }
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorberel.materialcalendarview']/class[@name='CalendarDay']/method[@name='getYear' and count(parameter)=0]"
-		public unsafe int Year {
+		public int Year {
 			[Register ("getYear", "()I", "")]
-			get {
-				const string __id = "getYear.()I";
-				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-			}
+			get { return date.Year; }
+		}
+
+		/// <summary>The day of today.</summary>
+		public static global::Com.Dorberel.Materialcalendarview.CalendarDay Today {
+			[Register ("today", "()Lcom/dorberel/materialcalendarview/CalendarDay;", "")]
+			get { return new CalendarDay (DateTime.Today); }
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorberel.materialcalendarview']/class[@name='CalendarDay']/method[@name='from' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[Register ("from", "(III)Lcom/dorberel/materialcalendarview/CalendarDay;", "")]
-		public static unsafe global::Com.Dorberel.Materialcalendarview.CalendarDay From (int year, int month, int day)
+		public static global::Com.Dorberel.Materialcalendarview.CalendarDay From (int year, int month, int day)
 		{
-			// month runs from 1 (January) to 12 (December).
-			const string __id = "from.(III)Lcom/dorberel/materialcalendarview/CalendarDay;";
-			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (year);
-			__args [1] = new JniArgumentValue (month);
-			__args [2] = new JniArgumentValue (day);
-			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.CalendarDay> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			// month runs from 1 (January) to 12 (December); a date that does not exist throws.
+			return new CalendarDay (new DateTime (year, month, day));
+		}
+
+		public override bool Equals (object obj)
+		{
+			return obj is CalendarDay other && other.date == date;
+		}
+
+		public override int GetHashCode ()
+		{
+			return date.GetHashCode ();
+		}
+
+		public override string ToString ()
+		{
+			return "CalendarDay{" + Year + "-" + Month + "-" + Day + "}";
 		}
 	}
 }

@@ -25,6 +25,11 @@ namespace Android.Runtime
             : base(jniPeerTypeName, managedPeerType)
         {
         }
+
+        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, Func<string, IJavaPeerable, object> javaSide)
+            : base(jniPeerTypeName, managedPeerType, javaSide)
+        {
+        }
     }
 
     /// <summary>One argument of a JNIEnv call; with no Java VM to read it, it keeps nothing.</summary>

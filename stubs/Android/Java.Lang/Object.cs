@@ -1,6 +1,6 @@
 // Stands in for Java.Lang.Object of the Android host (Mono.Android). There is no Java VM here:
-// an object made in managed code has no Java peer (Handle == IntPtr.Zero), and a JNI reference,
-// which is always the null reference, wraps to null.
+// an object made in managed code has no Java peer (Handle == IntPtr.Zero), and a JNI reference
+// wraps to null, unless it is one a managed Java side answered (see JniPeerMembers).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -36,11 +36,14 @@ namespace Java.Lang
             handle = value;
         }
 
-        /// <summary>The wrapper of a JNI reference: null for the null reference, the only one here.</summary>
+        /// <summary>
+        /// The wrapper of a JNI reference: null for the null reference, or the object a managed
+        /// Java side answered with that reference.
+        /// </summary>
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer)
             where T : class, IJavaObject
         {
-            return null;
+            return LocalReferences.Take(handle) as T;
         }
 
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
