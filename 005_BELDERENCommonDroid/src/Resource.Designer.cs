@@ -1,0 +1,381 @@
+#pragma warning disable 1591
+
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("BELDEREN.Common.Droid.Resource", IsApplication=false)]
+
+namespace BELDEREN.Common.Droid
+{
+	/// <summary>
+	/// The resource ids of this library, in the designer style of the app's. A name the app's
+	/// designer also holds has the app's value; a name first given here takes the next entry from
+	/// 0x1000 up in its type, so that it differs from every name the app gives first.
+	/// </summary>
+	public partial class Resource
+	{
+		
+		static Resource()
+		{
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+		
+		public partial class Array
+		{
+			
+			// aapt resource value: 0x7f031000
+			public const int weekdays = 2130907136;
+			
+			private Array()
+			{
+			}
+		}
+		
+		public partial class Color
+		{
+			
+			// aapt resource value: 0x7f051000
+			public const int forest_green_cr = 2131038208;
+			
+			// aapt resource value: 0x7f051001
+			public const int gray = 2131038209;
+			
+			// aapt resource value: 0x7f051002
+			public const int gray_light = 2131038210;
+			
+			// aapt resource value: 0x7f051003
+			public const int primary = 2131038211;
+			
+			// aapt resource value: 0x7f051004
+			public const int sea_green = 2131038212;
+			
+			// aapt resource value: 0x7f051005
+			public const int transparent = 2131038213;
+			
+			// aapt resource value: 0x7f051006
+			public const int white = 2131038214;
+			
+			// aapt resource value: 0x7f051007
+			public const int white_400 = 2131038215;
+			
+			private Color()
+			{
+			}
+		}
+		
+		public partial class Dimension
+		{
+			
+			// aapt resource value: 0x7f061000
+			public const int calendar_view_tile_height = 2131103744;
+			
+			// aapt resource value: 0x7f061001
+			public const int pain_dot_width = 2131103745;
+			
+			// aapt resource value: 0x7f061002
+			public const int subheader_textsize = 2131103746;
+			
+			private Dimension()
+			{
+			}
+		}
+		
+		public partial class Drawable
+		{
+			
+			// aapt resource value: 0x7f071000
+			public const int calendar_view_selector = 2131169280;
+			
+			// aapt resource value: 0x7f071001
+			public const int edittext_background_white_rounded = 2131169281;
+			
+			// aapt resource value: 0x7f071002
+			public const int ic_more = 2131169282;
+			
+			// aapt resource value: 0x7f071003
+			public const int injury_dot = 2131169283;
+			
+			// aapt resource value: 0x7f071004
+			public const int textview_background_grey_rounded = 2131169284;
+			
+			private Drawable()
+			{
+			}
+		}
+		
+		public partial class Id
+		{
+			
+			// aapt resource value: 0x7f0a1000
+			public const int apply_button = 2131365888;
+			
+			// aapt resource value: 0x7f0a1001
+			public const int back = 2131365889;
+			
+			// aapt resource value: 0x7f0a1002
+			public const int biv_photo = 2131365890;
+			
+			// aapt resource value: 0x7f0a1003
+			public const int bottom_menu_bar = 2131365891;
+			
+			// aapt resource value: 0x7f0a1004
+			public const int bottom_sheet_cancel_button = 2131365892;
+			
+			// aapt resource value: 0x7f0a1005
+			public const int bottom_sheet_childview_linearlayout = 2131365893;
+			
+			// aapt resource value: 0x7f0a1006
+			public const int bottom_sheet_done_button = 2131365894;
+			
+			// aapt resource value: 0x7f0a1007
+			public const int calendar = 2131365895;
+			
+			// aapt resource value: 0x7f0a1008
+			public const int calendar_handle = 2131365896;
+			
+			// aapt resource value: 0x7f0a1009
+			public const int circular_progress_bar = 2131365897;
+			
+			// aapt resource value: 0x7f0a100a
+			public const int cl_message_view = 2131365898;
+			
+			// aapt resource value: 0x7f0a100b
+			public const int cl_notification_view = 2131365899;
+			
+			// aapt resource value: 0x7f0a100c
+			public const int clear_filter_button = 2131365900;
+			
+			// aapt resource value: 0x7f0a100d
+			public const int collapsable_material_calendar_root_view = 2131365901;
+			
+			// aapt resource value: 0x7f0a100e
+			public const int container = 2131365902;
+			
+			// aapt resource value: 0x7f0a100f
+			public const int et_password = 2131365903;
+			
+			// aapt resource value: 0x7f0a1010
+			public const int filter_content = 2131365904;
+			
+			// aapt resource value: 0x7f0a1011
+			public const int filter_title = 2131365905;
+			
+			// aapt resource value: 0x7f0a1012
+			public const int front = 2131365906;
+			
+			// aapt resource value: 0x7f0a1013
+			public const int icon = 2131365907;
+			
+			// aapt resource value: 0x7f0a1014
+			public const int iv_add = 2131365908;
+			
+			// aapt resource value: 0x7f0a1015
+			public const int label = 2131365909;
+			
+			// aapt resource value: 0x7f0a1016
+			public const int ll_archive_view = 2131365910;
+			
+			// aapt resource value: 0x7f0a1017
+			public const int ll_read_view = 2131365911;
+			
+			// aapt resource value: 0x7f0a1018
+			public const int month = 2131365912;
+			
+			// aapt resource value: 0x7f0a1019
+			public const int month_calendar = 2131365913;
+			
+			// aapt resource value: 0x7f0a101a
+			public const int more_options_view = 2131365914;
+			
+			// aapt resource value: 0x7f0a101b
+			public const int name = 2131365915;
+			
+			// aapt resource value: 0x7f0a101c
+			public const int picker_button = 2131365916;
+			
+			// aapt resource value: 0x7f0a101d
+			public const int picker_text = 2131365917;
+			
+			// aapt resource value: 0x7f0a101e
+			public const int picker_title = 2131365918;
+			
+			// aapt resource value: 0x7f0a101f
+			public const int seekbar = 2131365919;
+			
+			// aapt resource value: 0x7f0a1020
+			public const int selected_dade = 2131365920;
+			
+			// aapt resource value: 0x7f0a1021
+			public const int swipe_view_layout = 2131365921;
+			
+			// aapt resource value: 0x7f0a1022
+			public const int tag = 2131365922;
+			
+			// aapt resource value: 0x7f0a1023
+			public const int textview = 2131365923;
+			
+			// aapt resource value: 0x7f0a1024
+			public const int title_label = 2131365924;
+			
+			// aapt resource value: 0x7f0a1025
+			public const int toggle_image = 2131365925;
+			
+			// aapt resource value: 0x7f0a1026
+			public const int transparent_view = 2131365926;
+			
+			// aapt resource value: 0x7f0a1027
+			public const int tv_date = 2131365927;
+			
+			// aapt resource value: 0x7f0a1028
+			public const int tv_date_received = 2131365928;
+			
+			// aapt resource value: 0x7f0a1029
+			public const int tv_description = 2131365929;
+			
+			// aapt resource value: 0x7f0a102a
+			public const int tv_label = 2131365930;
+			
+			// aapt resource value: 0x7f0a102b
+			public const int tv_player_name = 2131365931;
+			
+			// aapt resource value: 0x7f0a102c
+			public const int tv_team = 2131365932;
+			
+			// aapt resource value: 0x7f0a102d
+			public const int tv_title = 2131365933;
+			
+			// aapt resource value: 0x7f0a102e
+			public const int tv_value = 2131365934;
+			
+			// aapt resource value: 0x7f0a102f
+			public const int value_input = 2131365935;
+			
+			// aapt resource value: 0x7f0a1030
+			public const int value_label = 2131365936;
+			
+			// aapt resource value: 0x7f0a1031
+			public const int week_calendar = 2131365937;
+			
+			// aapt resource value: 0x7f0a1032
+			public const int year = 2131365938;
+			
+			private Id()
+			{
+			}
+		}
+		
+		public partial class Layout
+		{
+			
+			// aapt resource value: 0x7f0d0044
+			public const int circular_progress_view = 2131558468;
+			
+			// aapt resource value: 0x7f0d0047
+			public const int dashboard_graph_marker = 2131558471;
+			
+			// aapt resource value: 0x7f0d1000
+			public const int dialog_password = 2131562496;
+			
+			// aapt resource value: 0x7f0d005b
+			public const int lanronex_picker = 2131558491;
+			
+			// aapt resource value: 0x7f0d005c
+			public const int lanronex_seekbar_with_title = 2131558492;
+			
+			// aapt resource value: 0x7f0d0063
+			public const int layout_bottom_menu_bar = 2131558499;
+			
+			// aapt resource value: 0x7f0d0064
+			public const int layout_bottom_menu_bar_more_option = 2131558500;
+			
+			// aapt resource value: 0x7f0d0065
+			public const int layout_bottom_sheet = 2131558501;
+			
+			// aapt resource value: 0x7f0d0066
+			public const int layout_bottom_sheet_filter = 2131558502;
+			
+			// aapt resource value: 0x7f0d0067
+			public const int layout_calendar_view = 2131558503;
+			
+			// aapt resource value: 0x7f0d0069
+			public const int layout_collapsable_calendar_view = 2131558505;
+			
+			// aapt resource value: 0x7f0d0071
+			public const int layout_injuries_view = 2131558513;
+			
+			// aapt resource value: 0x7f0d0072
+			public const int layout_input_content_card = 2131558514;
+			
+			// aapt resource value: 0x7f0d007a
+			public const int layout_simple_content_card = 2131558522;
+			
+			// aapt resource value: 0x7f0d007f
+			public const int layout_tag_view = 2131558527;
+			
+			// aapt resource value: 0x7f0d00d8
+			public const int view_holder_recipient_add = 2131558616;
+			
+			// aapt resource value: 0x7f0d00dc
+			public const int view_holder_tab_message_item = 2131558620;
+			
+			// aapt resource value: 0x7f0d00dd
+			public const int view_holder_tab_notification = 2131558621;
+			
+			private Layout()
+			{
+			}
+		}
+		
+		public partial class Mipmap
+		{
+			
+			// aapt resource value: 0x7f0e0001
+			public const int back_body_small = 2131623937;
+			
+			// aapt resource value: 0x7f0e000f
+			public const int front_body_small = 2131623951;
+			
+			private Mipmap()
+			{
+			}
+		}
+		
+		public partial class String
+		{
+			
+			// aapt resource value: 0x7f101000
+			public const int fingerprint_not_recognised = 2131759104;
+			
+			// aapt resource value: 0x7f1000c8
+			public const int msg_chartnodata = 2131755208;
+			
+			// aapt resource value: 0x7f100150
+			public const int txtlabel_calendardate = 2131755344;
+			
+			// aapt resource value: 0x7f100151
+			public const int txtlabel_calendartodaydate = 2131755345;
+			
+			private String()
+			{
+			}
+		}
+		
+		public partial class Style
+		{
+			
+			// aapt resource value: 0x7f111000
+			public const int Body2 = 2131824640;
+			
+			// aapt resource value: 0x7f111001
+			public const int Body2_White_55_Opacity = 2131824641;
+			
+			// aapt resource value: 0x7f111002
+			public const int BottomSheetDialogTheme = 2131824642;
+			
+			// aapt resource value: 0x7f111003
+			public const int Caption = 2131824643;
+			
+			private Style()
+			{
+			}
+		}
+	}
+}
+#pragma warning restore 1591
