@@ -96,15 +96,15 @@ namespace BELDEREN.Common.Droid.Widgets
 
             if (menuItem != null && menuItem == MenuManager.SelectedItem)
             {
-                Core.ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
+                Core::ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
             }
             else if(menuItem == null && MenuManager.MenuItems.IndexOf(MenuManager.SelectedItem) > 3)
             {
-                Core.ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
+                Core::ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
             }
             else
             {
-                Core.ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.white_400));
+                Core::ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.white_400));
             }
 
             if (menuItem != null)
@@ -144,7 +144,7 @@ namespace BELDEREN.Common.Droid.Widgets
 
                 if (menuOption != null)
                 {
-                    Core.ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
+                    Core::ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
 
                     // Icons are added in menu order, before the "more" button, so an icon's
                     // position in menuOptions equals its index in MenuItems.

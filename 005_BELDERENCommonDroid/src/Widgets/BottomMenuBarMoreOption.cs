@@ -35,7 +35,7 @@ namespace BELDEREN.Common.Droid.Widgets
         public void SetUp(string imageName, string labelValue)
         {
             icon.SetImageResource(ImageUtils.GetImageResource(imageName));
-            Core.ImageViewCompat.SetImageTintList(icon, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.white_400));
+            Core::ImageViewCompat.SetImageTintList(icon, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.white_400));
             label.Text = labelValue;
         }
 
@@ -44,7 +44,7 @@ namespace BELDEREN.Common.Droid.Widgets
         /// </summary>
         public void Select()
         {
-            Core.ImageViewCompat.SetImageTintList(icon, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.primary));
+            Core::ImageViewCompat.SetImageTintList(icon, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.primary));
         }
     }
 }

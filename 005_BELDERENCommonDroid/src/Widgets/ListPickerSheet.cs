@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.App;
 using AndroidX.Fragment.App;
-using BELDEREN.Common.Droid.Controls;
 
 namespace BELDEREN.Common.Droid.Widgets
 {
