@@ -72,7 +72,6 @@ namespace BELDEREN.Common.Droid.Services
         AlertDialog.Builder Builder(string title, string message) =>
             new AlertDialog.Builder(AppCompatActivityBase.CurrentActivity)
                 .SetTitle(title)
-                .SetMessage(message)
-                .SetCancelable(false);
+                .SetMessage(message);
     }
 }
