@@ -148,8 +148,6 @@ namespace Android.App
 
             public Builder SetView(View view) => Step(d => d.SetView(view));
 
-            public Builder SetCancelable(bool cancelable) => Step(d => d.SetCancelable(cancelable));
-
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetButton((int)DialogButtonType.Positive, text, handler));
 
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetButton((int)DialogButtonType.Negative, text, handler));
