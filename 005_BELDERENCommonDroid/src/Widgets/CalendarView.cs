@@ -144,7 +144,7 @@ namespace BELDEREN.Common.Droid.Widgets
         {
             if (months != null)
             {
-                monthPicker.Present(AppCompatActivityBase.CurrentActivity, selectedMonth);
+                monthPicker.Present(AppCompatActivityBase.CurrentActivity, selectedMonth - 1);
             }
         }
 

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.Widget;
+using BELDEREN.Common.Core.Enums;
+using BELDEREN.Common.Droid;
+using BELDEREN.Common.Droid.Widgets;
+using Com.Dorberel.Materialcalendarview;
+using Xunit;
+
+namespace BELDEREN.Tests.Droid
+{
+    public class CalendarViewTests : IDisposable
+    {
+        public void Dispose() => AndroidHost.Reset();
+
+        [Fact]
+        public void TheMonthPickerOpensOnTheCalendarsMonthAndAPickShowsThatMonth()
+        {
+            DroidApp.Start().NavigateTo("HomeView", NavigationStackModeEnum.CLEAR_STACK);
+            var calendar = new CalendarView(AndroidHost.TopActivity) { SelectedDate = new DateTime(2024, 5, 17) };
+            calendar.FindViewById<CollapsableMaterialCalendarView>(Resource.Id.calendar).CurrentDate = CalendarDay.From(2024, 5, 1);
+            var months = new List<string> { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12" };
+            calendar.SetUp(new List<string> { "2024" }, months);
+
+            calendar.FindViewById<TextView>(Resource.Id.month).PerformClick();
+            var sheet = AndroidHost.CurrentDialog;
+            var picker = (NumberPicker)sheet.FindViewById<LinearLayout>(Resource.Id.bottom_sheet_childview_linearlayout).GetChildAt(0);
+            Assert.Equal("5", months[picker.Value]);
+
+            picker.Value = 2;
+            sheet.FindViewById<Button>(Resource.Id.bottom_sheet_done_button).PerformClick();
+
+            Assert.Null(AndroidHost.CurrentDialog);
+            Assert.Equal(new DateTime(2024, 3, 1), calendar.FocusedDate);
+            Assert.Equal(new DateTime(2024, 3, 1).ToString("MMMM"), calendar.FindViewById<TextView>(Resource.Id.month).Text);
+            Assert.Equal(new DateTime(2024, 5, 17), calendar.SelectedDate);
+        }
+    }
+}
