@@ -124,6 +124,15 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0a1006
 			public const int bottom_sheet_done_button = 2131365894;
 			
+			// aapt resource value: 0x7f0a1035
+			public const int btn_fingerprint = 2131365941;
+			
+			// aapt resource value: 0x7f0a1034
+			public const int btn_login = 2131365940;
+			
+			// aapt resource value: 0x7f0a1036
+			public const int btn_recover_password = 2131365942;
+			
 			// aapt resource value: 0x7f0a1007
 			public const int calendar = 2131365895;
 			
@@ -147,6 +156,9 @@ namespace BELDEREN.Common.Droid
 			
 			// aapt resource value: 0x7f0a100e
 			public const int container = 2131365902;
+			
+			// aapt resource value: 0x7f0a1033
+			public const int et_email = 2131365939;
 			
 			// aapt resource value: 0x7f0a100f
 			public const int et_password = 2131365903;
@@ -264,6 +276,9 @@ namespace BELDEREN.Common.Droid
 		public partial class Layout
 		{
 			
+			// aapt resource value: 0x7f0d0027
+			public const int activity_login = 2131558439;
+			
 			// aapt resource value: 0x7f0d0044
 			public const int circular_progress_view = 2131558468;
 			
@@ -278,6 +293,9 @@ namespace BELDEREN.Common.Droid
 			
 			// aapt resource value: 0x7f0d005c
 			public const int lanronex_seekbar_with_title = 2131558492;
+			
+			// aapt resource value: 0x7f0d0062
+			public const int layout_biometric_botomsheet = 2131558498;
 			
 			// aapt resource value: 0x7f0d0063
 			public const int layout_bottom_menu_bar = 2131558499;
@@ -340,6 +358,18 @@ namespace BELDEREN.Common.Droid
 		public partial class String
 		{
 			
+			// aapt resource value: 0x7f100022
+			public const int btnlabel_cancel = 2131755042;
+			
+			// aapt resource value: 0x7f100028
+			public const int btnlabel_fingerprint = 2131755048;
+			
+			// aapt resource value: 0x7f100029
+			public const int btnlabel_forgotpassword = 2131755049;
+			
+			// aapt resource value: 0x7f10002b
+			public const int btnlabel_login = 2131755051;
+			
 			// aapt resource value: 0x7f101000
 			public const int fingerprint_not_recognised = 2131759104;
 			
@@ -351,6 +381,15 @@ namespace BELDEREN.Common.Droid
 			
 			// aapt resource value: 0x7f100151
 			public const int txtlabel_calendartodaydate = 2131755345;
+			
+			// aapt resource value: 0x7f10015d
+			public const int txtlabel_email = 2131755357;
+			
+			// aapt resource value: 0x7f100167
+			public const int txtlabel_fingerprintauthentication = 2131755367;
+			
+			// aapt resource value: 0x7f100185
+			public const int txtlabel_password = 2131755397;
 			
 			private String()
 			{

@@ -6,6 +6,7 @@ using BELDEREN.Common.Core.Interfaces;
 using BELDEREN.Common.Core.Managers;
 using BELDEREN.Common.Core.Services;
 using BELDEREN.Common.Core.ViewModel;
+using BELDEREN.Common.Droid.Activities;
 using BELDEREN.Common.Droid.Services;
 using GalaSoft.MvvmLight.Ioc;
 
@@ -17,15 +18,15 @@ namespace BELDEREN.Common.Droid
     public static class SetupAndroid
     {
         /// <summary>
-        /// The keys of the shared pages with their activities. The shared view models navigate to
-        /// LoginView, SubscriptionsView, RecoverPasswordView, RecoverPasswordSuccessView,
-        /// ChangePasswordView, FingerprintView, ProfileView, CommunicationCenterView,
-        /// SelectRecipientView, WriteMessageView, HealthConnectStepOneView and
-        /// ManageConnectionsView; a key is listed here once its activity exists (none yet).
+        /// The keys of the shared pages, which the shared view models navigate to, with their
+        /// activities.
         /// </summary>
         public static IEnumerable<KeyValuePair<string, Type>> GetCommonNavigations()
         {
-            return new Dictionary<string, Type>();
+            return new Dictionary<string, Type>
+            {
+                ["LoginView"] = typeof(LoginActivity),
+            };
         }
 
         /// <summary>

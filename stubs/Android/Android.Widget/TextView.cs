@@ -1,6 +1,6 @@
 // Stands in for the text widgets of Android.Widget (Mono.Android): TextView, EditText, Button and
 // the checkable CompoundButton, CheckBox and Switch. Nothing is drawn: they keep their text, hint,
-// colour and typeface. As on Android, setting Text raises TextChanged (even when the text is the
+// error, colour and typeface. As on Android, setting Text raises TextChanged (even when the text is the
 // same), and clicking a compound button toggles it before its click handlers run.
 using System;
 using Android.Content;
@@ -59,6 +59,9 @@ namespace Android.Widget
         }
 
         public string Hint { get; set; }
+
+        /// <summary>The error the field shows (Android draws an error icon and this text); null when none.</summary>
+        public string Error { get; set; }
 
         public int CurrentTextColor { get; private set; } = Color.Black;
 

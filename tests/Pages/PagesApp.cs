@@ -1,0 +1,53 @@
+using System;
+using Android.App;
+using Android.Runtime;
+using BELDEREN.Athlete.Core;
+using BELDEREN.Common.Core.Interfaces;
+using BELDEREN.Common.Droid;
+using BELDEREN.Common.Droid.Activities;
+using BELDEREN.Common.Droid.Services;
+using BELDEREN.Tests.Support;
+using GalaSoft.MvvmLight.Ioc;
+
+namespace BELDEREN.Tests.Pages
+{
+    /// <summary>
+    /// The shared part of the athlete app's start (MainApplication.OnCreate): navigation with the
+    /// common pages, the shared setup and App.Setup; the athlete's home is a blank page here.
+    /// </summary>
+    public class PagesApp : BaseApplication
+    {
+        public PagesApp(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
+        {
+        }
+
+        public override void OnCreate()
+        {
+            base.OnCreate();
+            SimpleIoc.Default.Register(() => this as BaseApplication);
+            SimpleIoc.Default.Register<INavigationService>(() =>
+            {
+                var nav = new NavigationService(SimpleIoc.Default.GetInstance<BaseApplication>());
+                foreach (var navigation in SetupAndroid.GetCommonNavigations())
+                    nav.Configure(navigation.Key, navigation.Value);
+                nav.Configure("HomeView", typeof(HomePage));
+                return nav;
+            });
+            SetupAndroid.Setup();
+            App.Setup();
+        }
+
+        /// <summary>Starts the stand-in server and the app on a fresh device; returns the launcher page.</summary>
+        public static Activity Launch()
+        {
+            StandInServer.Start();
+            AndroidHost.Reset();
+            SimpleIoc.Default.Reset();
+            return AndroidHost.Launch(typeof(PagesApp));
+        }
+    }
+
+    public class HomePage : AppCompatActivityBase
+    {
+    }
+}
