@@ -124,20 +124,74 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0a1006
 			public const int bottom_sheet_done_button = 2131365894;
 			
+			// aapt resource value: 0x7f0a104a
+			public const int btn_archive = 2131365962;
+			
+			// aapt resource value: 0x7f0a1047
+			public const int btn_archive_all_messages = 2131365959;
+			
+			// aapt resource value: 0x7f0a1046
+			public const int btn_archive_all_notifications = 2131365958;
+			
+			// aapt resource value: 0x7f0a103b
+			public const int btn_back = 2131365947;
+			
+			// aapt resource value: 0x7f0a103c
+			public const int btn_back_to_login = 2131365948;
+			
+			// aapt resource value: 0x7f0a1039
+			public const int btn_cancel = 2131365945;
+			
+			// aapt resource value: 0x7f0a103f
+			public const int btn_change_password = 2131365951;
+			
+			// aapt resource value: 0x7f0a1043
+			public const int btn_close = 2131365955;
+			
+			// aapt resource value: 0x7f0a103a
+			public const int btn_confirm = 2131365946;
+			
+			// aapt resource value: 0x7f0a1040
+			public const int btn_connections = 2131365952;
+			
+			// aapt resource value: 0x7f0a1050
+			public const int btn_continue = 2131365968;
+			
+			// aapt resource value: 0x7f0a104d
+			public const int btn_filter = 2131365965;
+			
 			// aapt resource value: 0x7f0a1035
 			public const int btn_fingerprint = 2131365941;
 			
 			// aapt resource value: 0x7f0a1034
 			public const int btn_login = 2131365940;
 			
+			// aapt resource value: 0x7f0a1042
+			public const int btn_logout = 2131365954;
+			
+			// aapt resource value: 0x7f0a1041
+			public const int btn_multimedia = 2131365953;
+			
+			// aapt resource value: 0x7f0a1048
+			public const int btn_new_message = 2131365960;
+			
 			// aapt resource value: 0x7f0a1036
 			public const int btn_recover_password = 2131365942;
+			
+			// aapt resource value: 0x7f0a1038
+			public const int btn_refresh = 2131365944;
+			
+			// aapt resource value: 0x7f0a1055
+			public const int btn_send = 2131365973;
 			
 			// aapt resource value: 0x7f0a1007
 			public const int calendar = 2131365895;
 			
 			// aapt resource value: 0x7f0a1008
 			public const int calendar_handle = 2131365896;
+			
+			// aapt resource value: 0x7f0a1051
+			public const int cb_selected = 2131365969;
 			
 			// aapt resource value: 0x7f0a1009
 			public const int circular_progress_bar = 2131365897;
@@ -157,11 +211,26 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0a100e
 			public const int container = 2131365902;
 			
+			// aapt resource value: 0x7f0a1058
+			public const int et_confirm_password = 2131365976;
+			
 			// aapt resource value: 0x7f0a1033
 			public const int et_email = 2131365939;
 			
+			// aapt resource value: 0x7f0a1054
+			public const int et_message = 2131365972;
+			
+			// aapt resource value: 0x7f0a1057
+			public const int et_new_password = 2131365975;
+			
+			// aapt resource value: 0x7f0a1056
+			public const int et_old_password = 2131365974;
+			
 			// aapt resource value: 0x7f0a100f
 			public const int et_password = 2131365903;
+			
+			// aapt resource value: 0x7f0a104b
+			public const int et_search = 2131365963;
 			
 			// aapt resource value: 0x7f0a1010
 			public const int filter_content = 2131365904;
@@ -178,8 +247,14 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0a1014
 			public const int iv_add = 2131365908;
 			
+			// aapt resource value: 0x7f0a1053
+			public const int iv_remove = 2131365971;
+			
 			// aapt resource value: 0x7f0a1015
 			public const int label = 2131365909;
+			
+			// aapt resource value: 0x7f0a104e
+			public const int ll_active_filters = 2131365966;
 			
 			// aapt resource value: 0x7f0a1016
 			public const int ll_archive_view = 2131365910;
@@ -208,11 +283,29 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0a101e
 			public const int picker_title = 2131365918;
 			
+			// aapt resource value: 0x7f0a1052
+			public const int rv_filter = 2131365970;
+			
+			// aapt resource value: 0x7f0a1045
+			public const int rv_messages = 2131365957;
+			
+			// aapt resource value: 0x7f0a1044
+			public const int rv_notifications = 2131365956;
+			
+			// aapt resource value: 0x7f0a104c
+			public const int rv_recipients = 2131365964;
+			
+			// aapt resource value: 0x7f0a1037
+			public const int rv_subscriptions = 2131365943;
+			
 			// aapt resource value: 0x7f0a101f
 			public const int seekbar = 2131365919;
 			
 			// aapt resource value: 0x7f0a1020
 			public const int selected_dade = 2131365920;
+			
+			// aapt resource value: 0x7f0a1059
+			public const int sw_fingerprint = 2131365977;
 			
 			// aapt resource value: 0x7f0a1021
 			public const int swipe_view_layout = 2131365921;
@@ -232,6 +325,9 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0a1026
 			public const int transparent_view = 2131365926;
 			
+			// aapt resource value: 0x7f0a1049
+			public const int tv_author = 2131365961;
+			
 			// aapt resource value: 0x7f0a1027
 			public const int tv_date = 2131365927;
 			
@@ -244,8 +340,14 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0a102a
 			public const int tv_label = 2131365930;
 			
+			// aapt resource value: 0x7f0a104f
+			public const int tv_no_results = 2131365967;
+			
 			// aapt resource value: 0x7f0a102b
 			public const int tv_player_name = 2131365931;
+			
+			// aapt resource value: 0x7f0a103d
+			public const int tv_salutation = 2131365949;
 			
 			// aapt resource value: 0x7f0a102c
 			public const int tv_team = 2131365932;
@@ -255,6 +357,9 @@ namespace BELDEREN.Common.Droid
 			
 			// aapt resource value: 0x7f0a102e
 			public const int tv_value = 2131365934;
+			
+			// aapt resource value: 0x7f0a103e
+			public const int tv_version = 2131365950;
 			
 			// aapt resource value: 0x7f0a102f
 			public const int value_input = 2131365935;
@@ -276,8 +381,44 @@ namespace BELDEREN.Common.Droid
 		public partial class Layout
 		{
 			
+			// aapt resource value: 0x7f0d0021
+			public const int activity_change_password = 2131558433;
+			
+			// aapt resource value: 0x7f0d0022
+			public const int activity_communication_center = 2131558434;
+			
+			// aapt resource value: 0x7f0d0025
+			public const int activity_fingerprint = 2131558437;
+			
+			// aapt resource value: 0x7f0d1001
+			public const int activity_health_connect_step_one = 2131562497;
+			
 			// aapt resource value: 0x7f0d0027
 			public const int activity_login = 2131558439;
+			
+			// aapt resource value: 0x7f0d1002
+			public const int activity_manage_connections = 2131562498;
+			
+			// aapt resource value: 0x7f0d002c
+			public const int activity_notification_detail = 2131558444;
+			
+			// aapt resource value: 0x7f0d002f
+			public const int activity_profile = 2131558447;
+			
+			// aapt resource value: 0x7f0d0030
+			public const int activity_recover_password = 2131558448;
+			
+			// aapt resource value: 0x7f0d0031
+			public const int activity_recover_password_success = 2131558449;
+			
+			// aapt resource value: 0x7f0d0034
+			public const int activity_select_recipient = 2131558452;
+			
+			// aapt resource value: 0x7f0d0035
+			public const int activity_send_message = 2131558453;
+			
+			// aapt resource value: 0x7f0d0038
+			public const int activity_subscriptions = 2131558456;
 			
 			// aapt resource value: 0x7f0d0044
 			public const int circular_progress_view = 2131558468;
@@ -327,8 +468,23 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f0d007f
 			public const int layout_tag_view = 2131558527;
 			
+			// aapt resource value: 0x7f0d0080
+			public const int layout_team_filter = 2131558528;
+			
+			// aapt resource value: 0x7f0d00c4
+			public const int subscription_item_view_holder = 2131558596;
+			
+			// aapt resource value: 0x7f0d00c6
+			public const int team_filter_item_view_holder = 2131558598;
+			
+			// aapt resource value: 0x7f0d00d7
+			public const int view_holder_recipient = 2131558615;
+			
 			// aapt resource value: 0x7f0d00d8
 			public const int view_holder_recipient_add = 2131558616;
+			
+			// aapt resource value: 0x7f0d00d9
+			public const int view_holder_recipient_remove = 2131558617;
 			
 			// aapt resource value: 0x7f0d00dc
 			public const int view_holder_tab_message_item = 2131558620;
@@ -358,8 +514,23 @@ namespace BELDEREN.Common.Droid
 		public partial class String
 		{
 			
+			// aapt resource value: 0x7f10001f
+			public const int btnlabel_back = 2131755039;
+			
+			// aapt resource value: 0x7f100020
+			public const int btnlabel_backtologin = 2131755040;
+			
 			// aapt resource value: 0x7f100022
 			public const int btnlabel_cancel = 2131755042;
+			
+			// aapt resource value: 0x7f100023
+			public const int btnlabel_changepass = 2131755043;
+			
+			// aapt resource value: 0x7f100025
+			public const int btnlabel_close = 2131755045;
+			
+			// aapt resource value: 0x7f100026
+			public const int btnlabel_confirmemail = 2131755046;
 			
 			// aapt resource value: 0x7f100028
 			public const int btnlabel_fingerprint = 2131755048;
@@ -370,11 +541,56 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f10002b
 			public const int btnlabel_login = 2131755051;
 			
+			// aapt resource value: 0x7f101001
+			public const int btnlabel_logout = 2131759105;
+			
+			// aapt resource value: 0x7f10002d
+			public const int btnlabel_manageconnections = 2131755053;
+			
+			// aapt resource value: 0x7f10002e
+			public const int btnlabel_multimedia = 2131755054;
+			
+			// aapt resource value: 0x7f10002f
+			public const int btnlabel_next = 2131755055;
+			
+			// aapt resource value: 0x7f100032
+			public const int btnlabel_refreshsubscription = 2131755058;
+			
+			// aapt resource value: 0x7f100034
+			public const int btnlabel_savenewpassword = 2131755060;
+			
+			// aapt resource value: 0x7f100035
+			public const int btnlabel_send = 2131755061;
+			
 			// aapt resource value: 0x7f101000
 			public const int fingerprint_not_recognised = 2131759104;
 			
 			// aapt resource value: 0x7f1000c8
 			public const int msg_chartnodata = 2131755208;
+			
+			// aapt resource value: 0x7f1000cd
+			public const int msg_recoverpassword = 2131755213;
+			
+			// aapt resource value: 0x7f100134
+			public const int title_archivemessages = 2131755316;
+			
+			// aapt resource value: 0x7f100136
+			public const int title_archivenotifications = 2131755318;
+			
+			// aapt resource value: 0x7f100138
+			public const int title_communicationcenter = 2131755320;
+			
+			// aapt resource value: 0x7f10013a
+			public const int title_filters = 2131755322;
+			
+			// aapt resource value: 0x7f100147
+			public const int txtlabel_activatedeactivatefingerprint = 2131755335;
+			
+			// aapt resource value: 0x7f10014b
+			public const int txtlabel_appsanddevices = 2131755339;
+			
+			// aapt resource value: 0x7f10014c
+			public const int txtlabel_archive = 2131755340;
 			
 			// aapt resource value: 0x7f100150
 			public const int txtlabel_calendardate = 2131755344;
@@ -382,14 +598,59 @@ namespace BELDEREN.Common.Droid
 			// aapt resource value: 0x7f100151
 			public const int txtlabel_calendartodaydate = 2131755345;
 			
+			// aapt resource value: 0x7f100154
+			public const int txtlabel_confirmpassword = 2131755348;
+			
 			// aapt resource value: 0x7f10015d
 			public const int txtlabel_email = 2131755357;
 			
 			// aapt resource value: 0x7f100167
 			public const int txtlabel_fingerprintauthentication = 2131755367;
 			
+			// aapt resource value: 0x7f100178
+			public const int txtlabel_newpassword = 2131755384;
+			
+			// aapt resource value: 0x7f100179
+			public const int txtlabel_newpasswordsenttoemail = 2131755385;
+			
+			// aapt resource value: 0x7f10017d
+			public const int txtlabel_noresultsforquery = 2131755389;
+			
+			// aapt resource value: 0x7f10017e
+			public const int txtlabel_notificationdetails = 2131755390;
+			
+			// aapt resource value: 0x7f100182
+			public const int txtlabel_oldpassword = 2131755394;
+			
 			// aapt resource value: 0x7f100185
 			public const int txtlabel_password = 2131755397;
+			
+			// aapt resource value: 0x7f10018a
+			public const int txtlabel_querynamesearch = 2131755402;
+			
+			// aapt resource value: 0x7f100199
+			public const int txtlabel_selectyourenvironment = 2131755417;
+			
+			// aapt resource value: 0x7f1001a1
+			public const int txtlabel_teams = 2131755425;
+			
+			// aapt resource value: 0x7f1001bc
+			public const int viewnamelabel_changepassword = 2131755452;
+			
+			// aapt resource value: 0x7f1001be
+			public const int viewnamelabel_fingerprint = 2131755454;
+			
+			// aapt resource value: 0x7f1001c1
+			public const int viewnamelabel_message = 2131755457;
+			
+			// aapt resource value: 0x7f1001c2
+			public const int viewnamelabel_messages = 2131755458;
+			
+			// aapt resource value: 0x7f1001c4
+			public const int viewnamelabel_notifications = 2131755460;
+			
+			// aapt resource value: 0x7f1001c8
+			public const int viewnamelabel_selectrecipient = 2131755464;
 			
 			private String()
 			{

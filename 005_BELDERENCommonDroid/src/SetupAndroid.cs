@@ -26,6 +26,14 @@ namespace BELDEREN.Common.Droid
             return new Dictionary<string, Type>
             {
                 ["LoginView"] = typeof(LoginActivity),
+                ["SubscriptionsView"] = typeof(SubscriptionsActivity),
+                ["RecoverPasswordView"] = typeof(RecoverPasswordActivity),
+                ["RecoverPasswordSuccessView"] = typeof(RecoverPasswordSuccessActivity),
+                ["ProfileView"] = typeof(ProfileActivity),
+                ["ChangePasswordView"] = typeof(ChangePasswordActivity),
+                ["FingerprintView"] = typeof(FingerprintActivity),
+                ["HealthConnectStepOneView"] = typeof(HealthConnectStepOneActivity),
+                ["ManageConnectionsView"] = typeof(ManageConnectionsActivity),
             };
         }
 

@@ -13,19 +13,12 @@ namespace BELDEREN.Tests.Pages
     {
         public void Dispose() => AndroidHost.Reset();
 
-        static void SignIn(Activity page, string email, string password)
-        {
-            page.FindViewById<EditText>(Resource.Id.et_email).Text = email;
-            page.FindViewById<EditText>(Resource.Id.et_password).Text = password;
-            page.FindViewById<Button>(Resource.Id.btn_login).PerformClick();
-        }
-
         [Fact]
         public void SigningInFromTheLauncherPageOpensHome()
         {
             var page = Assert.IsType<LoginActivity>(PagesApp.Launch());
 
-            SignIn(page, StandInServer.Email, StandInServer.Password);
+            PagesApp.SignIn(page, StandInServer.Email, StandInServer.Password);
 
             Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is HomePage, TimeSpan.FromSeconds(5)));
             Assert.IsType<HomePage>(Assert.Single(AndroidHost.Activities));
@@ -36,11 +29,11 @@ namespace BELDEREN.Tests.Pages
         {
             var page = PagesApp.Launch();
 
-            SignIn(page, "", "x");
+            PagesApp.SignIn(page, "", "x");
             Assert.True(SpinWait.SpinUntil(() => page.FindViewById<EditText>(Resource.Id.et_email).Error != null, TimeSpan.FromSeconds(5)));
             Assert.Null(page.FindViewById<EditText>(Resource.Id.et_password).Error);
 
-            SignIn(page, StandInServer.Email, "wrong");
+            PagesApp.SignIn(page, StandInServer.Email, "wrong");
             Assert.True(SpinWait.SpinUntil(() => AndroidHost.CurrentDialog != null, TimeSpan.FromSeconds(5)));
             Assert.Equal("Wrong e-mail or password", ((AlertDialog)AndroidHost.CurrentDialog).Message);
             Assert.Null(page.FindViewById<EditText>(Resource.Id.et_email).Error);

@@ -1,13 +1,15 @@
 using System;
+using System.Threading;
 using Android.App;
 using Android.Runtime;
-using BELDEREN.Athlete.Core;
+using Android.Widget;
 using BELDEREN.Common.Core.Interfaces;
 using BELDEREN.Common.Droid;
 using BELDEREN.Common.Droid.Activities;
 using BELDEREN.Common.Droid.Services;
 using BELDEREN.Tests.Support;
 using GalaSoft.MvvmLight.Ioc;
+using Xunit;
 
 namespace BELDEREN.Tests.Pages
 {
@@ -34,7 +36,7 @@ namespace BELDEREN.Tests.Pages
                 return nav;
             });
             SetupAndroid.Setup();
-            App.Setup();
+            BELDEREN.Athlete.Core.App.Setup();
         }
 
         /// <summary>Starts the stand-in server and the app on a fresh device; returns the launcher page.</summary>
@@ -44,6 +46,22 @@ namespace BELDEREN.Tests.Pages
             AndroidHost.Reset();
             SimpleIoc.Default.Reset();
             return AndroidHost.Launch(typeof(PagesApp));
+        }
+
+        /// <summary>Types the e-mail and password on the sign-in page and taps its button.</summary>
+        public static void SignIn(Activity page, string email, string password)
+        {
+            page.FindViewById<EditText>(Resource.Id.et_email).Text = email;
+            page.FindViewById<EditText>(Resource.Id.et_password).Text = password;
+            page.FindViewById<Button>(Resource.Id.btn_login).PerformClick();
+        }
+
+        /// <summary>Launches the app and signs in as the seeded athlete; returns the navigation once home shows.</summary>
+        public static INavigationService SignedIn()
+        {
+            SignIn(Launch(), StandInServer.Email, StandInServer.Password);
+            Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is HomePage, TimeSpan.FromSeconds(5)));
+            return SimpleIoc.Default.GetInstance<INavigationService>();
         }
     }
 
