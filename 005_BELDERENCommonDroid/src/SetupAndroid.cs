@@ -34,6 +34,10 @@ namespace BELDEREN.Common.Droid
                 ["FingerprintView"] = typeof(FingerprintActivity),
                 ["HealthConnectStepOneView"] = typeof(HealthConnectStepOneActivity),
                 ["ManageConnectionsView"] = typeof(ManageConnectionsActivity),
+                ["CommunicationCenterView"] = typeof(CommunicationCenterActivity),
+                ["NotificationDetailView"] = typeof(NotificationDetailActivity),
+                ["SelectRecipientView"] = typeof(SelectRecipientActivity),
+                ["WriteMessageView"] = typeof(WriteMessageActivity),
             };
         }
 
