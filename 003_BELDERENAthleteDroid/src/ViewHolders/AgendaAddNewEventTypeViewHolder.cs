@@ -5,7 +5,6 @@ using Android.Widget;
 using AndroidX.Core.Content;
 using BELDEREN.Athlete.Data.Domain;
 using BELDEREN.Common.Droid.Converters;
-using BELDEREN.Common.Droid.Fragments;
 using BELDEREN.Common.Droid.ViewHolders;
 using BELDEREN.Common.Droid.Widgets;
 using System;

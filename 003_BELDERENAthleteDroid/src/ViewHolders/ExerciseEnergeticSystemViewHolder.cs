@@ -1,7 +1,6 @@
 using System;
 using Android.Views;
 using BELDEREN.Athlete.Data.Domain;
-using BELDEREN.Athlete.Droid.Adapters;
 using BELDEREN.Common.Droid.Widgets;
 
 namespace BELDEREN.Athlete.Droid.ViewHolders

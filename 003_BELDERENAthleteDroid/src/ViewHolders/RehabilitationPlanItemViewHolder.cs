@@ -42,9 +42,9 @@ namespace BELDEREN.Athlete.Droid.ViewHolders
 
             this.InjuryDescTextView.Text = rehabPlan.Injury;
 
-            // Any type other than clinician exercise prescription is labelled as a plain
-            // rehabilitation plan.
-            this.PlanTypeTextView.Text = InjuryDescTextView.Context.GetString(rehabPlan.Type == RehabilitationEnum.ClinicianExercisePrescription
+            // A maintenance plan is the clinician's exercise prescription; any other type is
+            // labelled as a plain rehabilitation plan.
+            this.PlanTypeTextView.Text = InjuryDescTextView.Context.GetString(rehabPlan.Type == RehabilitationEnum.Maintenance
                 ? Resource.String.rehabilitation_plan_exercise_prescription_type_label
                 : Resource.String.rehabilitation_plan_type_label);
 
