@@ -44,8 +44,8 @@ namespace Android.App
 
         internal State LifecycleState { get; set; }
 
-        /// <summary>The window's content frame, which SetContentView fills.</summary>
-        internal FrameLayout Content => content ??= new FrameLayout(this);
+        /// <summary>The window's content frame (Android.Resource.Id.Content), which SetContentView fills.</summary>
+        internal FrameLayout Content => content ??= new FrameLayout(this) { Id = Android.Resource.Id.Content };
 
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
