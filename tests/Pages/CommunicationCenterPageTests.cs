@@ -24,7 +24,7 @@ namespace BELDEREN.Tests.Pages
         [Fact]
         public async Task ANotificationArchivedFromItsRowLeavesTheListAndTheServer()
         {
-            PagesApp.SignedIn().NavigateTo("CommunicationCenterView", NavigationStackModeEnum.Standard);
+            AthleteApp.SignedIn().NavigateTo("CommunicationCenterView", NavigationStackModeEnum.Standard);
             var page = Assert.IsType<CommunicationCenterActivity>(AndroidHost.TopActivity);
             var list = page.FindViewById<RecyclerView>(Resource.Id.rv_notifications);
             Assert.True(SpinWait.SpinUntil(() => list.ChildCount == 3, TimeSpan.FromSeconds(5)));

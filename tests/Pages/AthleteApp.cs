@@ -1,0 +1,49 @@
+using System;
+using System.Threading;
+using Android.App;
+using Android.Widget;
+using BELDEREN.Athlete.Droid.Activities;
+using BELDEREN.Athlete.Droid.Droid;
+using BELDEREN.Common.Core.Interfaces;
+using BELDEREN.Common.Droid;
+using BELDEREN.Common.Droid.Activities;
+using BELDEREN.Tests.Support;
+using GalaSoft.MvvmLight.Ioc;
+using Xunit;
+
+namespace BELDEREN.Tests.Pages
+{
+    /// <summary>The athlete app started as Android starts it, against a fresh stand-in server.</summary>
+    public static class AthleteApp
+    {
+        /// <summary>Creates MainApplication on a fresh device and opens its launcher page, which it returns.</summary>
+        public static Activity Launch()
+        {
+            StandInServer.Start();
+            AndroidHost.Reset();
+            SimpleIoc.Default.Reset();
+            return AndroidHost.Launch(typeof(MainApplication));
+        }
+
+        /// <summary>Types the e-mail and password on the sign-in page and taps its button.</summary>
+        public static void SignIn(Activity page, string email, string password)
+        {
+            page.FindViewById<EditText>(Resource.Id.et_email).Text = email;
+            page.FindViewById<EditText>(Resource.Id.et_password).Text = password;
+            page.FindViewById<Button>(Resource.Id.btn_login).PerformClick();
+        }
+
+        /// <summary>
+        /// Launches the app and signs in as the seeded athlete on the launcher page; returns the
+        /// navigation once home shows, alone in the task.
+        /// </summary>
+        public static INavigationService SignedIn()
+        {
+            var login = Assert.IsType<LoginActivity>(Launch());
+            SignIn(login, StandInServer.Email, StandInServer.Password);
+            Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is HomeActivity, TimeSpan.FromSeconds(5)));
+            Assert.IsType<HomeActivity>(Assert.Single(AndroidHost.Activities));
+            return SimpleIoc.Default.GetInstance<INavigationService>();
+        }
+    }
+}
