@@ -7,13 +7,15 @@ using AndroidX.RecyclerView.Widget;
 using BELDEREN.Common.Core;
 using BELDEREN.Common.Core.Data.Models;
 using BELDEREN.Common.Core.ViewModel;
+using BELDEREN.Common.Droid.Utils;
 using BELDEREN.Common.Droid.ViewHolders;
 
 namespace BELDEREN.Common.Droid.Activities
 {
     /// <summary>
-    /// Notifications and messages. A row swiped open offers mark as read and archive; a tap opens
-    /// it. Each list can be archived whole, and a new message written.
+    /// Notifications and messages, a page more at the end of a list. A row swiped open offers mark
+    /// as read and archive; a tap opens it. Each list can be archived whole, and a new message
+    /// written.
     /// </summary>
     [Activity]
     public class CommunicationCenterActivity : AppCompatActivityBase
@@ -62,6 +64,7 @@ namespace BELDEREN.Common.Droid.Activities
             var list = FindViewById<RecyclerView>(id);
             list.SetLayoutManager(new LinearLayoutManager(this, RecyclerView.Vertical, false));
             list.SetAdapter(adapter);
+            list.AddOnScrollListener(new LoadMoreScrollListener(ViewModel.LoadNextPageIfPossibleAsync));
         }
 
         void BindNotification(NotificationItemViewHolder holder, NotificationItem item, int position)

@@ -19,8 +19,9 @@ using BELDEREN.Common.Droid.Widgets;
 namespace BELDEREN.Common.Droid.Activities
 {
     /// <summary>
-    /// The recipients of a new message: found by name, filtered by team (the active team filters
-    /// show as tags, a tap removes one) and ticked; then the message is written.
+    /// The recipients of a new message, ten more at the end of the list: found by name, filtered
+    /// by team (the active team filters show as tags, a tap removes one) and ticked; then the
+    /// message is written.
     /// </summary>
     [Activity]
     public class SelectRecipientActivity : AppCompatActivityBase
@@ -47,6 +48,7 @@ namespace BELDEREN.Common.Droid.Activities
             var list = FindViewById<RecyclerView>(Resource.Id.rv_recipients);
             list.SetLayoutManager(new LinearLayoutManager(this, RecyclerView.Vertical, false));
             list.SetAdapter(adapter);
+            list.AddOnScrollListener(new LoadMoreScrollListener(ViewModel.AddPlayerItemsIfPossibleAsync));
             ViewModel.PropertyChanged += OnViewModelPropertyChanged;
             ViewModel.ActiveFiltersList.CollectionChanged += OnActiveFiltersChanged;
             ShowState();

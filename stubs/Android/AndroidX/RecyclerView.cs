@@ -3,7 +3,8 @@
 // each row as its child view, so a test sees the rows as child views. SetAdapter and the adapter's
 // Notify* calls bind again: a changed item or range is bound again in its holder; any other change
 // binds every row again, keeping holders of the same view type and recycling the rest
-// (OnViewRecycled).
+// (OnViewRecycled). The rows in view are those up to the one last scrolled to (ScrollToPosition),
+// which tells the scroll listeners that the rows in view changed, as a layout does on Android.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,6 +23,7 @@ namespace AndroidX.RecyclerView.Widget
         public const int NoPosition = -1;
 
         readonly List<ViewHolder> holders = new List<ViewHolder>();
+        readonly List<OnScrollListener> scrollListeners = new List<OnScrollListener>();
         Adapter adapter;
         LayoutManager layoutManager;
 
@@ -57,9 +59,25 @@ namespace AndroidX.RecyclerView.Widget
 
         public Adapter GetAdapter() => adapter;
 
-        public void SetLayoutManager(LayoutManager layout) => layoutManager = layout;
+        public void SetLayoutManager(LayoutManager layout)
+        {
+            layoutManager = layout;
+            if (layout != null)
+                layout.List = this;
+        }
 
         public LayoutManager GetLayoutManager() => layoutManager;
+
+        public void AddOnScrollListener(OnScrollListener listener) => scrollListeners.Add(listener);
+
+        /// <summary>Brings the row at that position into view, the last one shown; the listeners hear of it with dx = dy = 0.</summary>
+        public void ScrollToPosition(int position)
+        {
+            LastPositionInView = Math.Min(position, (adapter?.ItemCount ?? 0) - 1);
+            scrollListeners.ToList().ForEach(listener => listener.OnScrolled(this, 0, 0));
+        }
+
+        internal int LastPositionInView { get; private set; } = NoPosition;
 
         /// <summary>The holder showing the item at that position, or null.</summary>
         public ViewHolder FindViewHolderForAdapterPosition(int position) => position >= 0 && position < holders.Count ? holders[position] : null;
@@ -177,6 +195,15 @@ namespace AndroidX.RecyclerView.Widget
         [Register("androidx/recyclerview/widget/RecyclerView$LayoutManager", DoNotGenerateAcw = true)]
         public abstract class LayoutManager : Java.Lang.Object
         {
+            internal RecyclerView List { get; set; }
+        }
+
+        [Register("androidx/recyclerview/widget/RecyclerView$OnScrollListener", DoNotGenerateAcw = true)]
+        public abstract class OnScrollListener : Java.Lang.Object
+        {
+            public virtual void OnScrolled(RecyclerView recyclerView, int dx, int dy)
+            {
+            }
         }
     }
 
@@ -197,5 +224,8 @@ namespace AndroidX.RecyclerView.Widget
         public int Orientation { get; }
 
         public bool ReverseLayout { get; }
+
+        /// <summary>The position of the last row in view, or NoPosition before the list is scrolled.</summary>
+        public int FindLastVisibleItemPosition() => List?.LastPositionInView ?? RecyclerView.NoPosition;
     }
 }
