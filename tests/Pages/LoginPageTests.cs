@@ -2,7 +2,9 @@ using System;
 using System.Threading;
 using Android.App;
 using Android.Widget;
+using AndroidX.RecyclerView.Widget;
 using BELDEREN.Common.Droid;
+using BELDEREN.Common.Droid.Activities;
 using BELDEREN.Tests.Support;
 using Xunit;
 
@@ -26,6 +28,21 @@ namespace BELDEREN.Tests.Pages
             Assert.Equal("Wrong e-mail or password", ((AlertDialog)AndroidHost.CurrentDialog).Message);
             Assert.Null(page.FindViewById<EditText>(Resource.Id.et_email).Error);
             Assert.Same(page, AndroidHost.TopActivity);
+        }
+
+        [Fact]
+        public void RecoveringAPasswordGoesThroughTheSubscriptionBackToSignIn()
+        {
+            AthleteApp.Launch().FindViewById<Button>(Resource.Id.btn_recover_password).PerformClick();
+            var page = Assert.IsType<RecoverPasswordActivity>(AndroidHost.TopActivity);
+            page.FindViewById<EditText>(Resource.Id.et_email).Text = StandInServer.Email;
+            page.FindViewById<Button>(Resource.Id.btn_confirm).PerformClick();
+
+            Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is SubscriptionsActivity, TimeSpan.FromSeconds(5)));
+            AndroidHost.TopActivity.FindViewById<RecyclerView>(Resource.Id.rv_subscriptions).GetChildAt(0).PerformClick();
+            Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is RecoverPasswordSuccessActivity, TimeSpan.FromSeconds(5)));
+            AndroidHost.TopActivity.FindViewById<Button>(Resource.Id.btn_back_to_login).PerformClick();
+            Assert.IsType<LoginActivity>(Assert.Single(AndroidHost.Activities));
         }
     }
 }
