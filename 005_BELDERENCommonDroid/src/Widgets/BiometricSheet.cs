@@ -34,8 +34,6 @@ namespace BELDEREN.Common.Droid.Widgets
             }
         }
 
-        public bool IsShowing => Dialog?.IsShowing == true;
-
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             var view = inflater.Inflate(Resource.Layout.layout_biometric_botomsheet, container, false);
