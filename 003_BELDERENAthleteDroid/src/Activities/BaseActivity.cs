@@ -100,15 +100,16 @@ namespace BELDEREN.Athlete.Droid.Activities
 
         /// <summary>
         /// Shows the calendar on the view model's selected day and keeps the day picked on it and
-        /// the month on display in the view model.
+        /// the month on display in the view model. The month is bound once the calendar is set
+        /// up, so the month it opens on is not taken for a change the user made.
         /// </summary>
         protected CalendarView SetUpCalendar(Expression<Func<DateTime>> selectedDate, Expression<Func<DateTime>> focusedDate)
         {
             var calendar = FindViewById<CalendarView>(Resource.Id.calendarView);
             Bind(selectedDate, () => calendar.SelectedDate, BindingMode.TwoWay);
-            Bind(focusedDate, () => calendar.FocusedDate, BindingMode.TwoWay);
             var years = Enumerable.Range(DateTime.Now.Year - 5, 10).Select(year => year.ToString()).ToList();
             calendar.SetUp(years, CultureInfo.CurrentCulture.DateTimeFormat.MonthNames.Take(12).ToList());
+            Bind(focusedDate, () => calendar.FocusedDate, BindingMode.TwoWay);
             return calendar;
         }
 
