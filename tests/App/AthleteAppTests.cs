@@ -5,9 +5,11 @@ using Android.App;
 using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
+using BELDEREN.Athlete.Core.ViewModel;
 using BELDEREN.Athlete.Droid;
 using BELDEREN.Athlete.Droid.Activities;
 using BELDEREN.Athlete.Droid.Droid;
+using BELDEREN.Common.Core;
 using BELDEREN.Common.Droid.Activities;
 using BELDEREN.Common.Droid.Widgets;
 using BELDEREN.Tests.Support;
@@ -68,6 +70,8 @@ namespace BELDEREN.Tests.AthleteApp
             var wellBeing = Assert.IsType<WellBeingActivity>(Assert.Single(AndroidHost.Activities));
             var sleepQuality = wellBeing.FindViewById<LanronexSeekBarWithTitle>(Resource.Id.sleepQualitySeekBar);
             Assert.True(wellBeing.FindViewById<View>(Resource.Id.submitButton).Enabled);
+            // The day is picked once the records are in, as the stand-in has no UI thread to order the two.
+            Assert.True(Until(() => ViewModelLocator.Get<WellBeingViewModel>().AllWellBeingsDictionary != null));
             wellBeing.FindViewById<CalendarView>(Resource.Id.calendarView).SelectedDate = DateTime.Today.AddDays(-1);
             Assert.True(Until(() => sleepQuality.ValueProgress == 4 && !wellBeing.FindViewById<View>(Resource.Id.submitButton).Enabled));
 
