@@ -23,7 +23,7 @@ namespace BELDEREN.Tests.AthleteApp
     {
         public void Dispose() => AndroidHost.Reset();
 
-        static bool Until(Func<bool> condition) => SpinWait.SpinUntil(condition, TimeSpan.FromSeconds(5));
+        static bool Until(Func<bool> condition) => AndroidHost.RunUntil(condition);
 
         static int Rows(int listId) => AndroidHost.TopActivity.FindViewById<RecyclerView>(listId)?.ChildCount ?? -1;
 
@@ -70,7 +70,7 @@ namespace BELDEREN.Tests.AthleteApp
             var wellBeing = Assert.IsType<WellBeingActivity>(Assert.Single(AndroidHost.Activities));
             var sleepQuality = wellBeing.FindViewById<LanronexSeekBarWithTitle>(Resource.Id.sleepQualitySeekBar);
             Assert.True(wellBeing.FindViewById<View>(Resource.Id.submitButton).Enabled);
-            // The day is picked once the records are in, as the stand-in has no UI thread to order the two.
+            // The day is picked once the records are in.
             Assert.True(Until(() => ViewModelLocator.Get<WellBeingViewModel>().AllWellBeingsDictionary != null));
             wellBeing.FindViewById<CalendarView>(Resource.Id.calendarView).SelectedDate = DateTime.Today.AddDays(-1);
             Assert.True(Until(() => sleepQuality.ValueProgress == 4 && !wellBeing.FindViewById<View>(Resource.Id.submitButton).Enabled));

@@ -41,7 +41,7 @@ namespace BELDEREN.Tests.Pages
         {
             var login = Assert.IsType<LoginActivity>(Launch());
             SignIn(login, StandInServer.Email, StandInServer.Password);
-            Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is HomeActivity, TimeSpan.FromSeconds(5)));
+            Assert.True(AndroidHost.RunUntil(() => AndroidHost.TopActivity is HomeActivity));
             Assert.IsType<HomeActivity>(Assert.Single(AndroidHost.Activities));
             return SimpleIoc.Default.GetInstance<INavigationService>();
         }

@@ -1,6 +1,4 @@
 using System;
-using System.Threading;
-using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Views;
@@ -22,12 +20,12 @@ namespace BELDEREN.Tests.Pages
         public void Dispose() => AndroidHost.Reset();
 
         [Fact]
-        public async Task ANotificationArchivedFromItsRowLeavesTheListAndTheServer()
+        public void ANotificationArchivedFromItsRowLeavesTheListAndTheServer()
         {
             AthleteApp.SignedIn().NavigateTo("CommunicationCenterView", NavigationStackModeEnum.Standard);
             var page = Assert.IsType<CommunicationCenterActivity>(AndroidHost.TopActivity);
             var list = page.FindViewById<RecyclerView>(Resource.Id.rv_notifications);
-            Assert.True(SpinWait.SpinUntil(() => list.ChildCount == 3, TimeSpan.FromSeconds(5)));
+            Assert.True(AndroidHost.RunUntil(() => list.ChildCount == 3));
             var notification = ViewModelLocator.Get<CommunicationCenterViewModel>().Notifications[0];
 
             var row = list.GetChildAt(0);
@@ -38,8 +36,10 @@ namespace BELDEREN.Tests.Pages
             Assert.Equal("Archive this notification?", dialog.Message);
             dialog.GetButton((int)DialogButtonType.Positive).PerformClick();
 
-            Assert.True(SpinWait.SpinUntil(() => list.ChildCount == 2, TimeSpan.FromSeconds(5)));
-            var inbox = await SimpleIoc.Default.GetInstance<IDataService>().GetNotificationsAsync(new PagedRequest { Page = 1, PageSize = 10 });
+            Assert.True(AndroidHost.RunUntil(() => list.ChildCount == 2));
+            var reading = SimpleIoc.Default.GetInstance<IDataService>().GetNotificationsAsync(new PagedRequest { Page = 1, PageSize = 10 });
+            Assert.True(AndroidHost.RunUntil(() => reading.IsCompleted));
+            var inbox = reading.Result;
             Assert.DoesNotContain(inbox.Data.Result.Rows, row => row.Id == notification.Id);
             Assert.Equal(4, inbox.Data.Result.Rows.Count);
         }

@@ -20,11 +20,11 @@ namespace BELDEREN.Tests.Pages
             var page = AthleteApp.Launch();
 
             AthleteApp.SignIn(page, "", "x");
-            Assert.True(SpinWait.SpinUntil(() => page.FindViewById<EditText>(Resource.Id.et_email).Error != null, TimeSpan.FromSeconds(5)));
+            Assert.True(AndroidHost.RunUntil(() => page.FindViewById<EditText>(Resource.Id.et_email).Error != null));
             Assert.Null(page.FindViewById<EditText>(Resource.Id.et_password).Error);
 
             AthleteApp.SignIn(page, StandInServer.Email, "wrong");
-            Assert.True(SpinWait.SpinUntil(() => AndroidHost.CurrentDialog != null, TimeSpan.FromSeconds(5)));
+            Assert.True(AndroidHost.RunUntil(() => AndroidHost.CurrentDialog != null));
             Assert.Equal("Wrong e-mail or password", ((AlertDialog)AndroidHost.CurrentDialog).Message);
             Assert.Null(page.FindViewById<EditText>(Resource.Id.et_email).Error);
             Assert.Same(page, AndroidHost.TopActivity);
@@ -38,9 +38,9 @@ namespace BELDEREN.Tests.Pages
             page.FindViewById<EditText>(Resource.Id.et_email).Text = StandInServer.Email;
             page.FindViewById<Button>(Resource.Id.btn_confirm).PerformClick();
 
-            Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is SubscriptionsActivity, TimeSpan.FromSeconds(5)));
+            Assert.True(AndroidHost.RunUntil(() => AndroidHost.TopActivity is SubscriptionsActivity));
             AndroidHost.TopActivity.FindViewById<RecyclerView>(Resource.Id.rv_subscriptions).GetChildAt(0).PerformClick();
-            Assert.True(SpinWait.SpinUntil(() => AndroidHost.TopActivity is RecoverPasswordSuccessActivity, TimeSpan.FromSeconds(5)));
+            Assert.True(AndroidHost.RunUntil(() => AndroidHost.TopActivity is RecoverPasswordSuccessActivity));
             AndroidHost.TopActivity.FindViewById<Button>(Resource.Id.btn_back_to_login).PerformClick();
             Assert.IsType<LoginActivity>(Assert.Single(AndroidHost.Activities));
         }

@@ -16,7 +16,7 @@ namespace BELDEREN.Tests.Pages
     {
         public void Dispose() => AndroidHost.Reset();
 
-        static bool Until(Func<bool> condition) => SpinWait.SpinUntil(condition, TimeSpan.FromSeconds(5));
+        static bool Until(Func<bool> condition) => AndroidHost.RunUntil(condition);
 
         [Fact]
         public void ARecipientFoundPastThePageAndByTeamGetsTheMessage()

@@ -110,8 +110,8 @@ namespace Android.App
             return (T)FindViewById(id);
         }
 
-        /// <summary>Runs the action at once: the stand-in has no separate UI thread.</summary>
-        public void RunOnUiThread(Action action) => action();
+        /// <summary>Runs the action at once on the main thread, or posts it there from another thread.</summary>
+        public void RunOnUiThread(Action action) => AndroidHost.RunOnMainThread(action);
 
         internal void PerformCreate() => OnCreate(null);
 

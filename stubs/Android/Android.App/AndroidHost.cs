@@ -13,10 +13,13 @@
 //  - CurrentDialog is the dialog last shown and still showing; PressBack cancels it, or else
 //    gives the back key to the top activity.
 //  - TouchFingerprintSensor is the user touching the sensor while an app is listening to it.
+//  - The thread that starts the application is its main thread: what the app posts to it (the
+//    continuations of its awaits) runs there, in order, while RunUntil pumps it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
@@ -30,6 +33,8 @@ namespace Android.App
         static readonly List<Dialog> dialogs = new List<Dialog>();
         static readonly Queue<Action> pending = new Queue<Action>();
         static bool running;
+        static MainLooper looper;
+        static SynchronizationContext previousContext;
 
         /// <summary>The running application, or null before Launch / StartApplication.</summary>
         public static Application Application { get; private set; }
@@ -69,6 +74,9 @@ namespace Android.App
         /// <summary>Makes the application object and calls its OnCreate, as Android does when the process starts.</summary>
         public static Application StartApplication(Type applicationType)
         {
+            previousContext = SynchronizationContext.Current;
+            looper = new MainLooper();
+            SynchronizationContext.SetSynchronizationContext(looper);
             var application = (Application)(applicationType.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr), typeof(JniHandleOwnership) }, null)
                 ?.Invoke(new object[] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer })
                 ?? Activator.CreateInstance(applicationType, true));
@@ -104,7 +112,41 @@ namespace Android.App
                 dialogs.Clear();
             Application = null;
             PackageName = null;
+            if (looper != null && SynchronizationContext.Current == looper)
+                SynchronizationContext.SetSynchronizationContext(previousContext);
+            looper = null;
             AndroidX.Core.Hardware.Fingerprint.FingerprintManagerCompat.Sensor.Reset();
+        }
+
+        /// <summary>
+        /// Runs the work posted to the main thread until the condition holds (true) or the time is
+        /// up (false). Call it on the thread that started the application.
+        /// </summary>
+        public static bool RunUntil(Func<bool> condition, double seconds = 5)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            while (!condition())
+            {
+                var left = deadline - DateTime.UtcNow;
+                if (left <= TimeSpan.Zero)
+                    return false;
+                if (looper == null)
+                    Thread.Sleep(TimeSpan.FromMilliseconds(Math.Min(20, left.TotalMilliseconds)));
+                else
+                    while (looper.RunNext(TimeSpan.FromMilliseconds(Math.Min(20, left.TotalMilliseconds))) && !condition())
+                        left = deadline - DateTime.UtcNow;
+            }
+            return true;
+        }
+
+        /// <summary>Runs the action at once on the main thread, or posts it there from another thread.</summary>
+        internal static void RunOnMainThread(Action action)
+        {
+            var main = looper;
+            if (main == null || Thread.CurrentThread == main.Thread)
+                action();
+            else
+                main.Post(_ => action(), null);
         }
 
         /// <summary>The back key: cancels the current dialog if it can be cancelled, else goes to the top activity.</summary>
