@@ -15,13 +15,11 @@ using GalaSoft.MvvmLight.Command;
 namespace BELDEREN.Tests.Athlete
 {
     /// <summary>
-    /// A loopback HTTP endpoint that records each request as "METHOD path authorization" and
-    /// answers with the JSON that reply gives for the path.
+    /// A loopback HTTP endpoint that answers with the JSON that reply gives for the path.
     /// </summary>
     internal sealed class LocalApi : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
-        public List<string> Requests { get; } = new List<string>();
         public PlayerDataService Service { get; }
 
         public LocalApi(Func<string, string> reply)
@@ -38,9 +36,7 @@ namespace BELDEREN.Tests.Athlete
                 while (listener.IsListening)
                 {
                     var context = await listener.GetContextAsync();
-                    var path = context.Request.Url.PathAndQuery;
-                    lock (Requests) Requests.Add(context.Request.HttpMethod + " " + path + " " + context.Request.Headers["authorization"]);
-                    var body = Encoding.UTF8.GetBytes(reply(path));
+                    var body = Encoding.UTF8.GetBytes(reply(context.Request.Url.PathAndQuery));
                     await context.Response.OutputStream.WriteAsync(body);
                     context.Response.Close();
                 }
@@ -52,11 +48,10 @@ namespace BELDEREN.Tests.Athlete
 
     internal class FakeNavigation : INavigationService
     {
-        public object Parameter { get; set; }
         public string CurrentPageKey => null;
         public void NavigateTo(string viewID, NavigationStackModeEnum mode) { }
         public void NavigateTo<T>(string viewID, T parameter, NavigationStackModeEnum mode = NavigationStackModeEnum.NORMAL) { }
-        public T GetAndRemoveParameter<T>() { var p = Parameter is T t ? t : default; Parameter = null; return p; }
+        public T GetAndRemoveParameter<T>() => default;
         public void GoBack() { }
     }
 
