@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Runtime.CompilerServices;
 
@@ -6,7 +7,8 @@ namespace BELDEREN.Tests
 {
     /// <summary>
     /// Settings, secure storage and cache live under the app-data folder, which on Linux is
-    /// XDG_CONFIG_HOME; each test run gets a fresh one, removed when the run ends.
+    /// XDG_CONFIG_HOME; each test run gets a fresh one, removed when the run ends. The device's
+    /// language is English (United States) on every machine, so dates and hours read alike.
     /// </summary>
     internal static class ModuleSetup
     {
@@ -16,6 +18,7 @@ namespace BELDEREN.Tests
             var folder = Directory.CreateTempSubdirectory("belderen-tests-").FullName;
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
             AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete(folder, true);
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.GetCultureInfo("en-US");
         }
     }
 }
