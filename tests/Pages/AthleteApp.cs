@@ -1,5 +1,5 @@
 using System;
-using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Widget;
 using BELDEREN.Athlete.Droid.Activities;
@@ -17,9 +17,13 @@ namespace BELDEREN.Tests.Pages
     public static class AthleteApp
     {
         /// <summary>Creates MainApplication on a fresh device and opens its launcher page, which it returns.</summary>
-        public static Activity Launch()
+        public static Activity Launch() => Launch(StandInServer.Start());
+
+        /// <summary>As Launch, with the service and orchestrator URLs pointed at serviceUrl (no server started).</summary>
+        public static Activity Launch(string serviceUrl)
         {
-            StandInServer.Start();
+            Environment.SetEnvironmentVariable("BELDEREN_SERVICE_URL", serviceUrl);
+            Environment.SetEnvironmentVariable("BELDEREN_ORCHESTRATOR_URL", serviceUrl);
             AndroidHost.Reset();
             SimpleIoc.Default.Reset();
             return AndroidHost.Launch(typeof(MainApplication));
@@ -44,6 +48,24 @@ namespace BELDEREN.Tests.Pages
             Assert.True(AndroidHost.RunUntil(() => AndroidHost.TopActivity is HomeActivity));
             Assert.IsType<HomeActivity>(Assert.Single(AndroidHost.Activities));
             return SimpleIoc.Default.GetInstance<INavigationService>();
+        }
+
+        /// <summary>
+        /// Asks the server through the program's own data service and pumps the main thread until
+        /// the answer is in.
+        /// </summary>
+        public static T Read<T>(Func<IDataService, Task<T>> call)
+        {
+            var task = call(SimpleIoc.Default.GetInstance<IDataService>());
+            Assert.True(AndroidHost.RunUntil(() => task.IsCompleted));
+            return task.Result;
+        }
+
+        /// <summary>Waits for the alert dialog with this message and taps its positive button.</summary>
+        public static void Confirm(string message)
+        {
+            Assert.True(AndroidHost.RunUntil(() => AndroidHost.CurrentDialog is AlertDialog dialog && dialog.Message == message), message);
+            ((AlertDialog)AndroidHost.CurrentDialog).GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick();
         }
     }
 }
