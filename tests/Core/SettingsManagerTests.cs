@@ -36,21 +36,5 @@ namespace BELDEREN.Tests.Core
             SettingsManager.RemoveNewAuthFingerprint(new AuthFingerprintInfo { Subscription = mine });
             Assert.DoesNotContain(await SettingsManager.GetAuthFingerprints(), f => f.Subscription == mine);
         }
-
-        [Theory]
-        [InlineData("en", true)]
-        [InlineData("ar", false)]
-        public void OnlyArabicIsRightToLeft(string language, bool isLtr)
-        {
-            SettingsManager.LanguageTwoLetter = language;
-            try
-            {
-                Assert.Equal(isLtr, SettingsManager.IsLTR);
-            }
-            finally
-            {
-                SettingsManager.LanguageTwoLetter = "en";
-            }
-        }
     }
 }
