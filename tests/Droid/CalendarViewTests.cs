@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.Widget;
-using BELDEREN.Common.Core.Enums;
 using BELDEREN.Common.Droid;
 using BELDEREN.Common.Droid.Widgets;
+using BELDEREN.Tests.Pages;
 using Com.Dorberel.Materialcalendarview;
 using Xunit;
 
@@ -17,8 +17,7 @@ namespace BELDEREN.Tests.Droid
         [Fact]
         public void TheMonthPickerOpensOnTheCalendarsMonthAndAPickShowsThatMonth()
         {
-            DroidApp.Start().NavigateTo("HomeView", NavigationStackModeEnum.CLEAR_STACK);
-            var calendar = new CalendarView(AndroidHost.TopActivity) { SelectedDate = new DateTime(2024, 5, 17) };
+            var calendar = new CalendarView(AthleteApp.Launch()) { SelectedDate = new DateTime(2024, 5, 17) };
             calendar.FindViewById<CollapsableMaterialCalendarView>(Resource.Id.calendar).CurrentDate = CalendarDay.From(2024, 5, 1);
             var months = new List<string> { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12" };
             calendar.SetUp(new List<string> { "2024" }, months);
