@@ -107,7 +107,7 @@ namespace BELDEREN.Tests.Jobs
             Find<View>(Shared.Id.front).DispatchTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, body.Width * 0.5f, body.Height * 0.36f, 0));
             Assert.Equal(1, Rows(Resource.Id.injuredAreasList));
             submit.PerformClick();
-            Confirm("Your data was submitted");
+            AthleteApp.Confirm("Your data was submitted");
 
             var saved = Assert.Single(FromServer(service => service.GetPlayerWellBeingRecordsAsync(DateTime.Today, DateTime.Today)).Data.Result);
             Assert.Equal(new TimeSpan(23, 15, 0), saved.BedTime);
@@ -159,7 +159,7 @@ namespace BELDEREN.Tests.Jobs
             PickTime(Find<View>(Resource.Id.endHourLabel), 7, 45);
             Assert.Equal("07:45", Find<TextView>(Resource.Id.endHourLabel).Text);
             Find<View>(Resource.Id.sendButton).PerformClick();
-            Confirm("Your event has been sent.");
+            AthleteApp.Confirm("Your event has been sent.");
 
             Assert.IsType<AgendaActivity>(AndroidHost.TopActivity);
             var added = Assert.Single(FromServer(service => service.GetCalendarEvents(DateTime.Today, DateTime.Today)).Data.Result, e => e.EventTypeId == 13);
@@ -189,7 +189,7 @@ namespace BELDEREN.Tests.Jobs
             Assert.True(Until(() => Find<TextView>(Resource.Id.selectedFileLabel).Text == "Warm-up notes.txt"));
             Find<EditText>(Resource.Id.observationsInput).Text = "Before every session";
             Find<View>(Resource.Id.sendButton).PerformClick();
-            Confirm("Your file has been sent.");
+            AthleteApp.Confirm("Your file has been sent.");
 
             Assert.IsType<MultimediaActivity>(AndroidHost.TopActivity);
             var sent = Assert.Single(FromServer(service => service.GetPlayerFiles()).Data.Result, file => file.Name == "Warm-up notes.txt");

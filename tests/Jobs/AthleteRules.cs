@@ -60,7 +60,7 @@ namespace BELDEREN.Tests.Jobs
             Assert.True(submit.Enabled);
             Find<LanronexSeekBarWithTitle>(Resource.Id.sleepQualitySeekBar).ValueProgress = 2;
             submit.PerformClick();
-            Confirm("Your data was submitted");
+            AthleteApp.Confirm("Your data was submitted");
 
             var saved = Assert.Single(FromServer(service => service.GetPlayerWellBeingRecordsAsync(day, day)).Data.Result);
             Assert.Equal(2, saved.SleepQuality);

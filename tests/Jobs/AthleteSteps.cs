@@ -57,14 +57,5 @@ namespace BELDEREN.Tests.Jobs
             picker.Minute = minute;
             dialog.GetButton((int)DialogButtonType.Positive).PerformClick();
         }
-
-        /// <summary>Waits for the dialog with that message and taps its positive button.</summary>
-        public static void Confirm(string message)
-        {
-            Assert.True(AndroidHost.RunUntil(() => AndroidHost.CurrentDialog is AlertDialog));
-            var dialog = (AlertDialog)AndroidHost.CurrentDialog;
-            Assert.Equal(message, dialog.Message);
-            dialog.GetButton((int)DialogButtonType.Positive).PerformClick();
-        }
     }
 }
