@@ -7,7 +7,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using BELDEREN.Athlete.Core.Interfaces;
-using GalaSoft.MvvmLight.Ioc;
+using BELDEREN.Tests.Pages;
 using Xunit;
 using Shared = BELDEREN.Common.Droid.Resource;
 
@@ -17,12 +17,7 @@ namespace BELDEREN.Tests.Jobs
     static class AthleteSteps
     {
         /// <summary>The answer of a call made through the program's own IPlayerDataService.</summary>
-        public static T FromServer<T>(Func<IPlayerDataService, Task<T>> call)
-        {
-            var task = call(SimpleIoc.Default.GetInstance<IPlayerDataService>());
-            Assert.True(AndroidHost.RunUntil(() => task.IsCompleted));
-            return task.Result;
-        }
+        public static T FromServer<T>(Func<IPlayerDataService, Task<T>> call) => AthleteApp.Read(call);
 
         /// <summary>The list's rows on the top page, or -1 when it has no such list.</summary>
         public static int Rows(int listId) => AndroidHost.TopActivity.FindViewById<RecyclerView>(listId)?.ChildCount ?? -1;

@@ -54,9 +54,12 @@ namespace BELDEREN.Tests.Pages
         /// Asks the server through the program's own data service and pumps the main thread until
         /// the answer is in.
         /// </summary>
-        public static T Read<T>(Func<IDataService, Task<T>> call)
+        public static T Read<T>(Func<IDataService, Task<T>> call) => Read<IDataService, T>(call);
+
+        /// <summary>As Read, through the program's registered service of type TService.</summary>
+        public static T Read<TService, T>(Func<TService, Task<T>> call)
         {
-            var task = call(SimpleIoc.Default.GetInstance<IDataService>());
+            var task = call(SimpleIoc.Default.GetInstance<TService>());
             Assert.True(AndroidHost.RunUntil(() => task.IsCompleted));
             return task.Result;
         }
