@@ -131,8 +131,8 @@ namespace BELDEREN.Athlete.Core.ViewModel
                     Name = AgendaEventPayload.EventType,
                     DisplayName = AgendaEventPayload.EventType,
                     EventTypeId = AgendaEventPayload.EventTypeId,
-                    StartDate = StartHour,
-                    EndDate = EndHour,
+                    StartDate = AgendaEventPayload.SelectedDate.Date + StartHour.TimeOfDay,
+                    EndDate = AgendaEventPayload.SelectedDate.Date + EndHour.TimeOfDay,
                     IsAllDay = false
                 };
 
