@@ -35,6 +35,7 @@ namespace BELDEREN.Athlete.Core.ViewModel
         /// </summary>
         Dictionary<DateTime, List<CalendarEvent>> allEventsDictionary;
         bool firstTime = true;
+        int loadVersion;
         /// <summary>
         /// Date only, because it is looked up directly as a key in AllEventsDictionary.
         /// </summary>
@@ -167,6 +168,7 @@ namespace BELDEREN.Athlete.Core.ViewModel
             MonkeyCache.FileStore.Barrel.ApplicationId = "belderen_athlete";
 
             DateTime focusedStartDate = new DateTime(FocusedDate.Year, FocusedDate.Month, 1);
+            int version = ++this.loadVersion;
 
             List<CalendarEvent> calendarEvents = new List<CalendarEvent>();
 
@@ -177,6 +179,11 @@ namespace BELDEREN.Athlete.Core.ViewModel
             calendarEvents.AddRange(await this.GetCalendarEventsAsync(focusedStartDate));
             calendarEvents.AddRange(await this.GetCalendarEventsAsync(focusedStartDate.AddMonths(1)));
             calendarEvents.AddRange(await this.GetCalendarEventsAsync(focusedStartDate.AddMonths(2)));
+
+            if (version != this.loadVersion)
+            {
+                return;
+            }
 
             Dictionary<DateTime, List<CalendarEvent>> eventsDictionary = new Dictionary<DateTime, List<CalendarEvent>>();
 
