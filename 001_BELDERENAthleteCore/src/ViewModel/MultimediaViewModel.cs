@@ -85,8 +85,8 @@ namespace BELDEREN.Athlete.Core.ViewModel
 
             var url = string.Format(dataServicePlayer.AppConfiguration.ServiceBaseUrl + "/api/Files/Get?fileToken={0}", fileToken);
 
-            // A file already at this path is reused and no request is made, even if it is only
-            // partly written.
+            // A file already at this path is reused and no request is made; a failed download
+            // deletes its partly written file.
             var success = System.IO.File.Exists(filePath);
             
             if (!success)
@@ -121,6 +121,8 @@ namespace BELDEREN.Athlete.Core.ViewModel
             }
             catch 
             {
+                System.IO.File.Delete(filePath);
+                return false;
             }
             
             return System.IO.File.Exists(filePath);
