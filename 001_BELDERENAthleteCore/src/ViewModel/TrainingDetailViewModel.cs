@@ -58,9 +58,13 @@ namespace BELDEREN.Athlete.Core.ViewModel
         public override async Task LoadDataAsync()
         {
             IsLoading = true;
-            // Returning here leaves IsLoading true, because the reset at the end of the method is
-            // skipped.
-            if (TrainingItem == null) return;
+            // Without a training item there is nothing to load, so the flag is cleared before
+            // returning.
+            if (TrainingItem == null)
+            {
+                IsLoading = false;
+                return;
+            }
 
             var response = await dataServicePlayer.GetTrainingDetail(TrainingItem.Id);
             if (response is {Data: { }} && response.Data.Result != null && CheckServiceResponse(response.Data))
