@@ -12,6 +12,7 @@ using BELDEREN.Common.Core.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.Linq;
 using Xamarin.Essentials;
 
@@ -367,7 +368,12 @@ namespace BELDEREN.Athlete.Core.ViewModel
             IsLoading = true;
 
             // An empty temperature is sent as 0.
-            var temperature = string.IsNullOrWhiteSpace(Temperature) ? 0 : float.Parse(Temperature);
+            float temperature = 0;
+            if (!string.IsNullOrWhiteSpace(Temperature) && !float.TryParse(Temperature.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out temperature))
+            {
+                IsLoading = false;
+                return;
+            }
 
             var result = await dataServicePlayer.CreateOrUpdateRecord(new PlayerWellBeingRecord(
                 bedTime: BedTime.TimeOfDay,
