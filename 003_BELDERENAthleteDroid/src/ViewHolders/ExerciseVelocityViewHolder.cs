@@ -83,7 +83,7 @@ namespace BELDEREN.Athlete.Droid.ViewHolders
             VMediaFeedbackLabel = itemView.FindViewById<InputContentCardView>(Resource.Id.vMediaFeedbackLabel);
             VMediaFeedbackLabel.SetOnTextChangeHandler((s, e) =>
             {
-                if (int.TryParse(e.Text.ToString(), out int value))
+                if (decimal.TryParse(e.Text.ToString(), out decimal value))
                 {
                     this.Exercise.Feedback.VMedia = value;
                 }
@@ -91,7 +91,7 @@ namespace BELDEREN.Athlete.Droid.ViewHolders
 
             FatigueIntraLabel = itemView.FindViewById<SimpleContentCardView>(Resource.Id.fatigueIntraLabel);
             FatigueIntraFeedbackLabel = itemView.FindViewById<InputContentCardView>(Resource.Id.fatigueIntraFeedbackLabel);
-            // The fatigue inputs parse as decimal, unlike weight, VMedia and VMax, which take
+            // The fatigue, VMedia and VMax inputs parse as decimal, unlike weight, which takes
             // whole numbers only.
             FatigueIntraFeedbackLabel.SetOnTextChangeHandler((s, e) =>
             {
@@ -115,7 +115,7 @@ namespace BELDEREN.Athlete.Droid.ViewHolders
             VMaxFeedbackLabel = itemView.FindViewById<InputContentCardView>(Resource.Id.vMaxFeedbackLabel);
             VMaxFeedbackLabel.SetOnTextChangeHandler((s, e) =>
             {
-                if (int.TryParse(e.Text.ToString(), out int value))
+                if (decimal.TryParse(e.Text.ToString(), out decimal value))
                 {
                     this.Exercise.Feedback.VMax = value;
                 }
