@@ -51,8 +51,10 @@ namespace BELDEREN.Common.Core.Data.Extensions
         public void ClearAll()
         {
             Items.Clear();
-            // Only Count is raised here. No CollectionChanged event follows.
+            // Count and Item[] are raised, followed by a single Reset.
             OnPropertyChanged(new PropertyChangedEventArgs("Count"));
+            OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
+            OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
     }
 }
