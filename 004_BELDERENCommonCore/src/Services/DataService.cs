@@ -353,9 +353,9 @@ namespace BELDEREN.Common.Core.Services
         {
             try
             {
-                // The email goes into the query string without encoding, and the null token yields
+                // The email goes into the query string URL-encoded, and the null token yields
                 // the header value "Token " with nothing after it.
-                var forgotPasswordUrl = $"{AppConfiguration.ServiceBaseUrl}/api/Account/ForgotPassword?email={request.Email}";
+                var forgotPasswordUrl = $"{AppConfiguration.ServiceBaseUrl}/api/Account/ForgotPassword?email={Uri.EscapeDataString(request.Email ?? string.Empty)}";
                 var rawResponse = await PostWithTokenAsync(null, SettingsManager.Language, forgotPasswordUrl);
 
                 if (rawResponse == null)
