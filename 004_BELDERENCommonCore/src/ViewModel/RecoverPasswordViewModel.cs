@@ -119,7 +119,7 @@ namespace BELDEREN.Common.Core.ViewModel
                 {
                     ShowErrorMessage(languageManager.Language.ErrorMsg.AccountNotFound);
                 }
-                else if (responseSubscriptionList.Count == 0)
+                else if (responseSubscriptionList == null || responseSubscriptionList.Count == 0)
                 {
                     ShowErrorMessage(languageManager.Language.ErrorMsg.NoSubscriptions);
                 }
