@@ -163,7 +163,11 @@ namespace BELDEREN.Common.Core.ViewModel
                         // below.
                         if (tokenResult == null && authentication.Data.ErrorCode == 15)
                             ShowErrorMessage(languageManager.Language.ErrorMsg.WrongUserOrPassword);
-                        else if (authentication.Data.Success) subscription.Auth = tokenResult;
+                        else if (authentication.Data.Success)
+                        {
+                            subscription.Auth = tokenResult;
+                            subscriptionsManager.HasLoggedInByFingerprint = true;
+                        }
                     }
                     else
                     {
