@@ -254,9 +254,9 @@ namespace BELDEREN.Common.Droid.Widgets
             // Both branches yield FilterItems, because result is only ever set to that list. A
             // dismissal without apply still returns the items with any toggles made.
             if (result != null)
-                onApply.SetResult(result);
+                onApply?.SetResult(result);
             else
-                onApply.SetResult(FilterItems);
+                onApply?.SetResult(FilterItems);
         }
 
         public TextView Label => label ?? (label = RootView.FindViewById<TextView>(Resource.Id.title_label));
