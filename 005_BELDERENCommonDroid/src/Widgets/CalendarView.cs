@@ -177,6 +177,7 @@ namespace BELDEREN.Common.Droid.Widgets
             // first entry maps to month 1. months must be in calendar order with at most twelve
             // entries. This call is outside the try block.
             CalendarDay day = CalendarDay.From(seletedYear, index + 1, 1);
+            selectedMonth = index + 1;
 
             try
             {
@@ -190,6 +191,24 @@ namespace BELDEREN.Common.Droid.Widgets
 
             calendarView.OpenMonthCalendarFromExternalSource();
             monthTextView.Text = GetMonth(DateUtils.CalendarDayToDateTime(day));
+        }
+
+        protected override void OnAttachedToWindow()
+        {
+            base.OnAttachedToWindow();
+
+            this.yearTextView.Click -= Year_Click;
+            this.yearTextView.Click += Year_Click;
+            this.monthTextView.Click -= Month_Click;
+            this.monthTextView.Click += Month_Click;
+            this.yearPicker.OnItemPicked -= YearPicker_OnItemPicked;
+            this.yearPicker.OnItemPicked += YearPicker_OnItemPicked;
+            this.monthPicker.OnItemPicked -= MonthPicker_OnItemPicked;
+            this.monthPicker.OnItemPicked += MonthPicker_OnItemPicked;
+            this.calendarView.MonthChanged -= MonthChanged;
+            this.calendarView.MonthChanged += MonthChanged;
+            this.calendarView.DateSelected -= DateSelected;
+            this.calendarView.DateSelected += DateSelected;
         }
 
         protected override void OnDetachedFromWindow()
@@ -208,6 +227,8 @@ namespace BELDEREN.Common.Droid.Widgets
         {
             monthTextView.Text = GetMonth(DateUtils.CalendarDayToDateTime(date));
             yearTextView.Text = date.Year.ToString();
+            seletedYear = date.Year;
+            selectedMonth = date.Month;
 
             // FocusedDate follows the month on display and is kept apart from SelectedDate.
             FocusedDate = DateUtils.CalendarDayToDateTime(date);
