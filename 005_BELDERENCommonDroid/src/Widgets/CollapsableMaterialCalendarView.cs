@@ -219,10 +219,12 @@ namespace BELDEREN.Common.Droid.Widgets
                     this.events = allEvents;
                     this.enabledDates = enabledDates;
 
-                    // The old events decorator is removed from both views before its replacement
-                    // is added, so markers do not stack.
+                    // The old events and enabled-date decorators are removed from both views before
+                    // their replacements are added, so markers do not stack.
                     weekCalendarView.RemoveDecorator(calendarDayEventsViewDecorator);
                     monthCalendarView.RemoveDecorator(calendarDayEventsViewDecorator);
+                    weekCalendarView.RemoveDecorator(calendarDayEnabledViewDecorator);
+                    monthCalendarView.RemoveDecorator(calendarDayEnabledViewDecorator);
 
                     if (events != null)
                     {
