@@ -145,6 +145,16 @@ namespace BELDEREN.Common.Droid.Widgets
             }
         }
 
+        protected override void OnAttachedToWindow()
+        {
+            base.OnAttachedToWindow();
+            if (isEditable)
+            {
+                PickerButton.Click -= PickerButton_Click;
+                PickerButton.Click += PickerButton_Click;
+            }
+        }
+
         protected override void OnDetachedFromWindow()
         {
             base.OnDetachedFromWindow();
