@@ -47,12 +47,13 @@ namespace BELDEREN.Common.Droid.Widgets
         }
 
         /// <summary>
-        /// Runtime wrapping constructor. It also inflates, so every construction path has the child
-        /// views that the properties expect.
+        /// Runtime wrapping constructor. It inflates only when the wrapped view has no children yet,
+        /// so every construction path has the child views that the properties expect.
         /// </summary>
         protected TagView(System.IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
-            Initialize();
+            if (ChildCount == 0)
+                Initialize();
         }
 
         void Initialize()
