@@ -9,7 +9,7 @@ using Org.Threeten.BP.Format;
 
 namespace Com.Dorberel.Materialcalendarview.Format
 {
-    [Register("com/dorberel/materialcalendarview/format/IWeekDayFormatter", "", "Com.Dorberel.Materialcalendarview.Format.IWeekDayFormatterInvoker")]
+    [Register("com/dorberel/materialcalendarview/format/WeekDayFormatter", "", "Com.Dorberel.Materialcalendarview.Format.IWeekDayFormatterInvoker")]
     public interface IWeekDayFormatter : IJavaObject
     {
         /// <summary>
