@@ -228,11 +228,13 @@ namespace Org.Threeten.BP {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp']/class[@name='LocalDate']/method[@name='compareTo' and count(parameter)=1 and parameter[1]/@type='java.lang.Object']"
-		public override int CompareTo (Java.Lang.Object o) {
-			if (!o.GetHashCode ().Equals (this.GetHashCode ())){
-				return -1;
-			}
-			return 0;
+		public override unsafe int CompareTo (Java.Lang.Object o) {
+			const string __id = "compareTo.(Ljava/lang/Object;)I";
+			var __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : o.Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+			GC.KeepAlive (o);
+			return __rm;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp']/class[@name='LocalDate']/method[@name='from' and count(parameter)=1 and parameter[1]/@type='org.threeten.bp.temporal.TemporalAccessor']"
