@@ -159,11 +159,13 @@ namespace Org.Threeten.BP
             get { return _members.InstanceMethods.InvokeAbstractInt32Method("getYear.()I", this, null); }
         }
 
-        public override int CompareTo(Java.Lang.Object o)
+        public override unsafe int CompareTo(Java.Lang.Object o)
         {
-            if (!o.GetHashCode().Equals(this.GetHashCode()))
-                return -1;
-            return 0;
+            JniArgumentValue* args = stackalloc JniArgumentValue[1];
+            args[0] = new JniArgumentValue(o == null ? System.IntPtr.Zero : o.Handle);
+            int result = _members.InstanceMethods.InvokeAbstractInt32Method("compareTo.(Ljava/lang/Object;)I", this, args);
+            System.GC.KeepAlive(o);
+            return result;
         }
 
         [Android.Runtime.Register("plus", "(JLorg/threeten/bp/temporal/TemporalUnit;)Lorg/threeten/bp/LocalDateTime;", "")]
