@@ -176,11 +176,20 @@ namespace Org.Threeten.BP.Temporal
 		{
 			const string __id = "resolve.(Ljava/util/Map;Lorg/threeten/bp/temporal/TemporalAccessor;Lorg/threeten/bp/format/ResolverStyle;)Lorg/threeten/bp/temporal/TemporalAccessor;";
 			var __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (JavaDictionary<global::Org.Threeten.BP.Temporal.ITemporalField, global::Java.Lang.Long>.ToLocalJniHandle (fieldValues));
-			__args [1] = new JniArgumentValue ((partialTemporal == null) ? IntPtr.Zero : ((global::Java.Lang.Object) partialTemporal).Handle);
-			__args [2] = new JniArgumentValue ((resolverStyle == null) ? IntPtr.Zero : ((global::Java.Lang.Object) resolverStyle).Handle);
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-			var __return = GetObject<global::Org.Threeten.BP.Temporal.ITemporalAccessor>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			IntPtr native_fieldValues = JavaDictionary<global::Org.Threeten.BP.Temporal.ITemporalField, global::Java.Lang.Long>.ToLocalJniHandle (fieldValues);
+			global::Org.Threeten.BP.Temporal.ITemporalAccessor __return;
+			try
+			{
+				__args [0] = new JniArgumentValue (native_fieldValues);
+				__args [1] = new JniArgumentValue ((partialTemporal == null) ? IntPtr.Zero : ((global::Java.Lang.Object) partialTemporal).Handle);
+				__args [2] = new JniArgumentValue ((resolverStyle == null) ? IntPtr.Zero : ((global::Java.Lang.Object) resolverStyle).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
+				__return = GetObject<global::Org.Threeten.BP.Temporal.ITemporalAccessor>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef (native_fieldValues);
+			}
 			// All three KeepAlives follow the wrapping of the result, so no argument's peer can be
 			// collected while Java reads its handle.
 			GC.KeepAlive (fieldValues);
