@@ -733,12 +733,16 @@ namespace Org.Threeten.BP {
 			}
 		}
 
-		public override int CompareTo (Java.Lang.Object o)
+		public unsafe override int CompareTo (Java.Lang.Object o)
 		{
-			if (o.GetHashCode ().Equals (this.GetHashCode ())) {
-				return 0;
-			} else
-				return -1;
+			const string __id = "compareTo.(Ljava/lang/Object;)I";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : o.Handle);
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
+			} finally {
+				GC.KeepAlive (o);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.threeten.bp']/class[@name='ZonedDateTime']/method[@name='until' and count(parameter)=2 and parameter[1][@type='org.threeten.bp.temporal.Temporal'] and parameter[2][@type='org.threeten.bp.temporal.TemporalUnit']]"
