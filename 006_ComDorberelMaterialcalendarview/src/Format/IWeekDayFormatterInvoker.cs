@@ -4,13 +4,13 @@ using Java.Interop;
 
 namespace Com.Dorberel.Materialcalendarview.Format {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dorberel.materialcalendarview.format']/interface[@name='IWeekDayFormatter']"
-	[global::Android.Runtime.Register ("com/dorberel/materialcalendarview/format/IWeekDayFormatter", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/dorberel/materialcalendarview/format/WeekDayFormatter", DoNotGenerateAcw=true)]
 	internal class IWeekDayFormatterInvoker : global::Java.Lang.Object, global::Com.Dorberel.Materialcalendarview.Format.IWeekDayFormatter {
 		/// <summary>
 		/// Lets managed code call any Java object that implements IWeekDayFormatter through the
 		/// managed interface.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dorberel/materialcalendarview/format/IWeekDayFormatter", typeof (IWeekDayFormatterInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dorberel/materialcalendarview/format/WeekDayFormatter", typeof (IWeekDayFormatterInvoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -51,7 +51,7 @@ namespace Com.Dorberel.Materialcalendarview.Format {
 			// with the actual Java class name.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.dorberel.materialcalendarview.format.IWeekDayFormatter"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.dorberel.materialcalendarview.format.WeekDayFormatter"));
 			return handle;
 		}
 
