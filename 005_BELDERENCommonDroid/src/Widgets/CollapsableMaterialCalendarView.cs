@@ -125,9 +125,8 @@ namespace BELDEREN.Common.Droid.Widgets
                 weekCalendarView.SetOnDateChangedListener(this);
                 monthCalendarView.SetOnDateChangedListener(this);
 
-                // One-way bindings push CurrentDate into both views. They are created only in
-                // Initialize and cleared on detach, so a view re-attached afterwards is no longer
-                // bound.
+                // One-way bindings push CurrentDate into both views. They are cleared on detach
+                // and made again when the view is attached again.
                 bindings = new List<GalaSoft.MvvmLight.Helpers.Binding>()
                 {
                     this.SetBinding(() => weekCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay),
@@ -142,6 +141,16 @@ namespace BELDEREN.Common.Droid.Widgets
                 // Starts collapsed and fully transparent, so only the week view shows until the
                 // handle is used.
                 monthCalendarView.Alpha = 0;
+            }
+
+            protected override void OnAttachedToWindow()
+            {
+                base.OnAttachedToWindow();
+                if (bindings.Count == 0)
+                {
+                    bindings.Add(this.SetBinding(() => weekCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay));
+                    bindings.Add(this.SetBinding(() => monthCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay));
+                }
             }
 
             protected override void OnDetachedFromWindow()
