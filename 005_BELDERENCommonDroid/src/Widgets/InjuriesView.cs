@@ -500,6 +500,11 @@ namespace BELDEREN.Common.Droid.Widgets
             toggle.Click += OnToggleClick;
             back.SetOnTouchListener(this);
             front.SetOnTouchListener(this);
+            if (injuries != null)
+            {
+                injuries.CollectionChanged -= OnCollectionChanged;
+                injuries.CollectionChanged += OnCollectionChanged;
+            }
         }
 
         protected override void OnDetachedFromWindow()
@@ -510,8 +515,8 @@ namespace BELDEREN.Common.Droid.Widgets
             back.SetOnTouchListener(null);
             front.SetOnTouchListener(null);
 
-            // After detach, collection changes stop redrawing dots until Injuries is assigned
-            // again.
+            // After detach, collection changes stop redrawing dots until the view is attached
+            // again or Injuries is assigned again.
             if (injuries != null) injuries.CollectionChanged -= OnCollectionChanged;
         }
 
