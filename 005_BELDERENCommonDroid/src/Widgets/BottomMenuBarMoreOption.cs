@@ -26,7 +26,8 @@ namespace BELDEREN.Common.Droid.Widgets
 
         void Initialize()
         {
-            Inflate(this.Context, Resource.Layout.layout_bottom_menu_bar_more_option, this);
+            if (ChildCount == 0)
+                Inflate(this.Context, Resource.Layout.layout_bottom_menu_bar_more_option, this);
 
             icon = FindViewById<ImageView>(Resource.Id.icon);
             label = FindViewById<TextView>(Resource.Id.label);

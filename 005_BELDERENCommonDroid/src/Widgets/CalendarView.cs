@@ -84,7 +84,8 @@ namespace BELDEREN.Common.Droid.Widgets
 
         void Initialize()
         {
-            Inflate(this.Context, Resource.Layout.layout_calendar_view, this);
+            if (ChildCount == 0)
+                Inflate(this.Context, Resource.Layout.layout_calendar_view, this);
 
             monthTextView = FindViewById<TextView>(Resource.Id.month);
             yearTextView = FindViewById<TextView>(Resource.Id.year);

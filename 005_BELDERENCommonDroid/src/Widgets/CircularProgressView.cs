@@ -54,7 +54,8 @@ namespace BELDEREN.Common.Droid.Widgets
 
         void Initialize()
         {
-            Inflate(Context, Resource.Layout.circular_progress_view, this);
+            if (ChildCount == 0)
+                Inflate(Context, Resource.Layout.circular_progress_view, this);
 
             circularProgressBar = FindViewById<ProgressBar>(Resource.Id.circular_progress_bar);
             valueLabel = FindViewById<TextView>(Resource.Id.value_label);

@@ -93,7 +93,8 @@ namespace BELDEREN.Common.Droid.Widgets
 
             void Initialize()
             {
-                Inflate(Context, Resource.Layout.layout_collapsable_calendar_view, this);
+                if (ChildCount == 0)
+                    Inflate(Context, Resource.Layout.layout_collapsable_calendar_view, this);
                 // Both bounds are multiples of the tile height: with a 48 px tile the collapsed
                 // month view is 96 px and the expanded one is 336 px.
                 var minHeight = 2 * Resources.GetDimension(Resource.Dimension.calendar_view_tile_height);
