@@ -114,6 +114,14 @@ namespace BELDEREN.Tests.Jobs
             Assert.Equal((3, 5, 36.9f), (saved.SleepQuality, saved.Mood, saved.Temperature));
             Assert.Equal(new Injury(InjuryZone.Waist, false), Assert.Single(saved.InjuriesRecords));
             Assert.True(Until(() => !submit.Enabled));
+
+            // A decimal comma reads as the decimal point.
+            var day = DateTime.Today.AddDays(-8);
+            calendar.SelectedDate = day;
+            Find<EditText>(Resource.Id.temperatureInput).Text = "37,2";
+            submit.PerformClick();
+            AthleteApp.Confirm("Your data was submitted");
+            Assert.Equal(37.2f, Assert.Single(FromServer(service => service.GetPlayerWellBeingRecordsAsync(day, day)).Data.Result).Temperature);
         }
 
         [Fact]
@@ -222,10 +230,17 @@ namespace BELDEREN.Tests.Jobs
             series.FindViewById<InputContentCardView>(Resource.Id.rpeFeedbackLabel).Value = "7";
             series.FindViewById<Button>(Resource.Id.sendButton).PerformClick();
             Assert.True(Until(() => AndroidHost.TopActivity is TrainingDetailActivity));
+            // A velocity keeps its decimals.
+            Row(Resource.Id.exercisesList, 1).PerformClick();
+            series = Row(Resource.Id.exerciseList, 0);
+            series.FindViewById<InputContentCardView>(Resource.Id.vMediaFeedbackLabel).Value = "1.12";
+            series.FindViewById<Button>(Resource.Id.sendButton).PerformClick();
+            Assert.True(Until(() => AndroidHost.TopActivity is TrainingDetailActivity));
 
             var session = FromServer(service => service.GetTrainingDetail(new Guid("5e550000-0000-0000-0000-000000000001"))).Data.Result;
             var feedback = session.Exercises[0].Traditional[0].Feedback;
             Assert.Equal((62.5m, 7), (feedback.Weight, feedback.RPE));
+            Assert.Equal(1.12m, session.Exercises[1].Velocity[0].Feedback.VMedia);
         }
     }
 }
