@@ -1,4 +1,4 @@
-// Stand-in for the web API's endpoints: every route DataService (004) and PlayerDataService (001)
+// Stand-in for the web API's endpoints: every route DataService (BELDEREN.Common.Core) and PlayerDataService (BELDEREN.Athlete.Core)
 // call, answered with the project's own response models serialized by Newtonsoft.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the web API that DataService (004) and PlayerDataService (001) call, Orchestrator
+// Stand-in for the web API that DataService (BELDEREN.Common.Core) and PlayerDataService (BELDEREN.Athlete.Core) call, Orchestrator
 // and service base URL alike. It listens on 127.0.0.1 only, at the port given with --urls:
 //     dotnet run --project stubs/Server --urls http://127.0.0.1:5080
 using System;
