@@ -68,10 +68,10 @@ namespace BELDEREN.Athlete.Core.ViewModel
 
         public string GetDateTitle(int position)
         {
-            var mightBeDisabled = AllDates.ElementAt(position);
+            var date = AllDates.ElementAt(position);
 
             // Formatted as the full weekday name, so two days a week apart get the same title.
-            return mightBeDisabled.ToString("dddd");
+            return date.ToString("dddd");
         }
     }
 }

@@ -20,20 +20,19 @@ namespace BELDEREN.Athlete.Core.ViewModel
     public class NutritionalPlanViewModel : BaseViewModel
     {
         /// <summary>
-        /// Despite the name, this holds every plan the service returns for the window, not only
-        /// three.
+        /// Every plan the service returns for the window.
         /// </summary>
-        private FastObservableCollection<NutritionalPlanDate> lastThreeDatePlans = new FastObservableCollection<NutritionalPlanDate>();
+        private FastObservableCollection<NutritionalPlanDate> datePlans = new FastObservableCollection<NutritionalPlanDate>();
         private bool _hasNutritionalPlans = false;
         private readonly IPlayerDataService dataServicePlayer;
 
         // commands
         private RelayCommand<NutritionalPlanDate> goToDetailCommand;
 
-        public FastObservableCollection<NutritionalPlanDate> LastThreeDatePlans
+        public FastObservableCollection<NutritionalPlanDate> DatePlans
         {
-            get => lastThreeDatePlans;
-            set => Set(() => LastThreeDatePlans, ref lastThreeDatePlans, value);
+            get => datePlans;
+            set => Set(() => DatePlans, ref datePlans, value);
         }
 
         public bool HasNutritionalPlans
@@ -66,12 +65,12 @@ namespace BELDEREN.Athlete.Core.ViewModel
                 {
                     // Each result is wrapped in a NutritionalPlanDate for the list and the detail
                     // screen.
-                    LastThreeDatePlans.Reset(response.Data.Result.Select(t => new NutritionalPlanDate(t)));
+                    DatePlans.Reset(response.Data.Result.Select(t => new NutritionalPlanDate(t)));
                 }
 
                 // Set even when the call was not successful, so it then reflects whatever the list
                 // held before.
-                HasNutritionalPlans = LastThreeDatePlans.Any();
+                HasNutritionalPlans = DatePlans.Any();
             }
             else if (response == null)
             {

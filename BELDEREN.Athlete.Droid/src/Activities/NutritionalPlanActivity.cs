@@ -18,7 +18,7 @@ namespace BELDEREN.Athlete.Droid.Activities
         {
             var noPlansLabel = FindViewById<View>(Resource.Id.noPlansLabel);
 
-            ShowList<NutritionalPlanDate, NutritionalPlanViewHolder>(Resource.Id.plansList, ViewModel.LastThreeDatePlans,
+            ShowList<NutritionalPlanDate, NutritionalPlanViewHolder>(Resource.Id.plansList, ViewModel.DatePlans,
                 Resource.Layout.nutritional_plan_item_view_holder, view => new NutritionalPlanViewHolder(view),
                 (holder, plan) => holder.SetHolder(plan, (sender, e) => ViewModel.GoToDetail(plan)));
             Bind(() => ViewModel.HasNutritionalPlans, hasPlans => noPlansLabel.Visibility = Visible(!hasPlans));

@@ -77,7 +77,7 @@ namespace BELDEREN.Athlete.Droid.Droid
 			{
 				var nav = SimpleIoc.Default.GetInstance<INavigationService>();
 				var languageManager = SimpleIoc.Default.GetInstance<LanguageManager<Language>>();
-				var medicalDeptLanguageManager = SimpleIoc.Default.GetInstance<LanguageManager<PlayerLanguage>>();
+				var playerLanguageManager = SimpleIoc.Default.GetInstance<LanguageManager<PlayerLanguage>>();
 				var menuManager = new MenuManager(nav);
 
 				// PageKey must equal a key passed to nav.Configure, and Image names a drawable
