@@ -182,8 +182,7 @@ namespace BELDEREN.Athlete.Core.ViewModel
             SelectedDate = DateTime.Now;
 
             // Defaults to 22:30 the previous evening and 07:30 today.
-            var time = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 22, 30, 0);
-            BedTime = time.AddDays(-1);
+            BedTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 22, 30, 0).AddDays(-1);
 
             WakeUpTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 7, 30, 0);
         }
@@ -335,8 +334,7 @@ namespace BELDEREN.Athlete.Core.ViewModel
 
         private void ResetQuestions()
         {
-            var time = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 22, 30, 0);
-            BedTime = time.AddDays(-1);
+            BedTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 22, 30, 0).AddDays(-1);
 
             WakeUpTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 7, 30, 0);
 
@@ -359,8 +357,7 @@ namespace BELDEREN.Athlete.Core.ViewModel
         /// </summary>
         private void UpdateInjuriesList(bool frontBodySelected)
         {
-            var list = Injuries.Where(x => x.IsBack == !frontBodySelected);
-            InjuriesList.Reset(list);
+            InjuriesList.Reset(Injuries.Where(x => x.IsBack == !frontBodySelected));
         }
 
         public RelayCommand CreateOrUpdateRecord => createOrUpdateRecordCommand ?? (createOrUpdateRecordCommand = new RelayCommand(async () =>
@@ -384,7 +381,7 @@ namespace BELDEREN.Athlete.Core.ViewModel
                 stress: Stress,
                 mood: Mood,
                 urineColorLevel: UrineColorLevel,
-                Convert.ToSingle(temperature),
+                temperature,
                 records: Injuries.ToList()), SelectedDate);
 
             if (result != null && result.WasSuccessful)

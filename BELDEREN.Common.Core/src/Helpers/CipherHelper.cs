@@ -60,9 +60,7 @@ namespace BELDEREN.Common.Core.Helpers
             string encryptPassword = Encrypt<RijndaelManaged>(value, passwordC, saltC);
             string longToken = email + ":" + encryptPassword;
             // The "Basic" scheme wraps "email:ciphertext" in Base64 of its UTF-8 bytes.
-            string token = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(longToken));
-
-            return token;
+            return "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(longToken));
         }
 
         /// <summary>
@@ -73,9 +71,7 @@ namespace BELDEREN.Common.Core.Helpers
             // The fingerprint id is joined to the token with a colon and sent under the "Finger"
             // scheme instead of "Basic".
             string longToken = fingerId + ":" + fingerToken;
-            string token = "Finger " + Convert.ToBase64String(Encoding.UTF8.GetBytes(longToken));
-
-            return token;
+            return "Finger " + Convert.ToBase64String(Encoding.UTF8.GetBytes(longToken));
         }
 
         #endregion

@@ -30,8 +30,7 @@ namespace BELDEREN.Common.Core.Managers
                 // resulting exception is swallowed, which leaves Language unchanged.
                 using var stream = Assembly.GetAssembly(typeof(T)).GetManifestResourceStream(pathToLanguage);
                 using var reader = new StreamReader(stream);
-                var json = reader.ReadToEnd();
-                Language = JsonConvert.DeserializeObject<T>(json);
+                Language = JsonConvert.DeserializeObject<T>(reader.ReadToEnd());
             }
             catch (Exception)
             {

@@ -32,8 +32,7 @@ namespace BELDEREN.Common.Droid.ViewHolders
             SetClick(addImageView, delegate
             {
                 // The view model is looked up on each tap, not when the row is bound.
-                var vm = ViewModelLocator.Get<SendMessageViewModel>();
-                vm.AddRecipient();
+                ViewModelLocator.Get<SendMessageViewModel>().AddRecipient();
             });
         }
     }

@@ -86,8 +86,7 @@ namespace BELDEREN.Common.Droid.Widgets
         {
             ImageView menuOption = new ImageView(this.Context);
 
-            LayoutParams layoutParams = new LayoutParams(0, LayoutParams.MatchParent, 1.0f);
-            menuOption.LayoutParameters = layoutParams;
+            menuOption.LayoutParameters = new LayoutParams(0, LayoutParams.MatchParent, 1.0f);
             menuOption.SetScaleType(ImageView.ScaleType.Center);
 
             menuOption.SetBackgroundResource(Resource.Color.transparent);
@@ -98,7 +97,7 @@ namespace BELDEREN.Common.Droid.Widgets
             {
                 Core::ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
             }
-            else if(menuItem == null && MenuManager.MenuItems.IndexOf(MenuManager.SelectedItem) > 3)
+            else if(menuItem == null && MenuManager.MenuItems.IndexOf(MenuManager.SelectedItem) > maxElementsOnMenuBar - 2)
             {
                 Core::ImageViewCompat.SetImageTintList(menuOption, AppCompat.AppCompatResources.GetColorStateList(this.Context, Resource.Color.sea_green));
             }

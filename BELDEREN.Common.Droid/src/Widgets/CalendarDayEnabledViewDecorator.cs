@@ -38,8 +38,7 @@ namespace BELDEREN.Common.Droid.Widgets
 
         public void Decorate(DayViewFacade view)
         {
-            var color = new Color(ContextCompat.GetColor(context, Resource.Color.white));
-            view.AddSpan(new ForegroundColorSpan(color));
+            view.AddSpan(new ForegroundColorSpan(new Color(ContextCompat.GetColor(context, Resource.Color.white))));
         }
     }
 }

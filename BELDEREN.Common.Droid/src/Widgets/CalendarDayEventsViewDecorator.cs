@@ -29,8 +29,7 @@ namespace BELDEREN.Common.Droid.Widgets
 
         public void Decorate(DayViewFacade view)
         {
-            var color = new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.primary));
-            view.AddSpan(new Android.Text.Style.ForegroundColorSpan(color));
+            view.AddSpan(new Android.Text.Style.ForegroundColorSpan(new Android.Graphics.Color(ContextCompat.GetColor(context, Resource.Color.primary))));
         }
     }
 }

@@ -97,11 +97,9 @@ namespace BELDEREN.Common.Droid.Widgets
                     Inflate(Context, Resource.Layout.layout_collapsable_calendar_view, this);
                 // Both bounds are multiples of the tile height: with a 48 px tile the collapsed
                 // month view is 96 px and the expanded one is 336 px.
-                var minHeight = 2 * Resources.GetDimension(Resource.Dimension.calendar_view_tile_height);
-                monthCalendarViewMinimumHeight = minHeight;
+                monthCalendarViewMinimumHeight = 2 * Resources.GetDimension(Resource.Dimension.calendar_view_tile_height);
 
-                var maxHeight = 7 * Resources.GetDimension(Resource.Dimension.calendar_view_tile_height);
-                monthCalendarViewMaximumHeight = maxHeight;
+                monthCalendarViewMaximumHeight = 7 * Resources.GetDimension(Resource.Dimension.calendar_view_tile_height);
 
                 rootView = FindViewById<LinearLayout>(Resource.Id.collapsable_material_calendar_root_view);
                 weekCalendarView = FindViewById<MaterialCalendarView>(Resource.Id.week_calendar);

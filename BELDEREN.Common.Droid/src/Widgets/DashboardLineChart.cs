@@ -113,8 +113,7 @@ namespace BELDEREN.Common.Droid.Widgets
                 // series with two colors all get forest_green_cr.
                 int color = LineColors.Count == entries.Count ? LineColors[i] : ContextCompat.GetColor(Context, Resource.Color.forest_green_cr);
                 // Only the first series is filled, so it is drawn behind the others as an area.
-                LineDataSet lineDataSet = CreateLineDataSet(dashboardEntries, color, i == 0);
-                dataSets.Add(lineDataSet);
+                dataSets.Add(CreateLineDataSet(dashboardEntries, color, i == 0));
             }
 
             Data = new LineData(dataSets);

@@ -557,8 +557,7 @@ namespace BELDEREN.Common.Droid.Widgets
             back.Visibility = IsFrontView ? ViewStates.Gone : ViewStates.Visible;
             front.Visibility = IsFrontView ? ViewStates.Visible : ViewStates.Gone;
             // The toggle shows the side a tap will switch to, not the side on screen.
-            var resource = IsFrontView ? Resource.Mipmap.back_body_small : Resource.Mipmap.front_body_small;
-            toggle.SetImageResource(resource);
+            toggle.SetImageResource(IsFrontView ? Resource.Mipmap.back_body_small : Resource.Mipmap.front_body_small);
 
             RedrawPoints();
         }

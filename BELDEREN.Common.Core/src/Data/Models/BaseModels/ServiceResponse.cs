@@ -28,8 +28,7 @@ namespace BELDEREN.Common.Core.Data.Models.BaseModels {
                     // Data is set only for status 200 with a non-empty body; for example, 204 or
                     // 500 give default Data along with the code.
                     if (code == HttpStatusCode.OK && !string.IsNullOrEmpty(data)) {
-                        var data1 = JsonConvert.DeserializeObject<T>(data);
-                        return new ServiceResponse<T>(message, (int)code, data1);
+                        return new ServiceResponse<T>(message, (int)code, JsonConvert.DeserializeObject<T>(data));
                     } else {
                         return new ServiceResponse<T>(response.ReasonPhrase, (int)code);
                     }
