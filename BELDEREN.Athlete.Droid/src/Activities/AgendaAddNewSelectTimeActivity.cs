@@ -27,7 +27,7 @@ namespace BELDEREN.Athlete.Droid.Activities
             FindViewById<View>(Resource.Id.sendButton).Click += (sender, e) => ViewModel.SendCommand.Execute(null);
         }
 
-        /// <summary>The label shows the hour; the time picked on it is that hour of the event's day.</summary>
+        /// <summary>The label shows the hour; the time picked on it replaces that hour (the view model puts it on the event's day).</summary>
         void SetUpHour(int labelId, Expression<Func<DateTime>> hour, Action<DateTime> setHour)
         {
             var label = FindViewById<TextView>(labelId);
@@ -35,7 +35,7 @@ namespace BELDEREN.Athlete.Droid.Activities
 
             Bind(hour, value => label.Text = value.ToString("HH:mm"));
             label.Click += (sender, e) => new IntervalTimePickerDialog(this, 0,
-                (dialog, time) => setHour(ViewModel.AgendaEventPayload.SelectedDate.Date + new TimeSpan(time.HourOfDay, time.Minute, 0)),
+                (dialog, time) => setHour(read().Date + new TimeSpan(time.HourOfDay, time.Minute, 0)),
                 read().Hour, read().Minute, true).Show();
         }
     }
