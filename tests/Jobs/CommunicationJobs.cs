@@ -78,7 +78,8 @@ namespace BELDEREN.Tests.Jobs
 
         /// <summary>
         /// Job 17: recipients found by name and, past the first page, by team get the message
-        /// written to them; the server holds it and the centre shows it.
+        /// written to them, also after going back once from the message; the server holds it and
+        /// the centre shows it.
         /// </summary>
         [Fact]
         public void AMessageToRecipientsFoundByNameAndByTeamIsSent()
@@ -92,6 +93,13 @@ namespace BELDEREN.Tests.Jobs
             search.Text = "eva";
             Assert.True(Until(() => list.ChildCount == 1));
             list.GetChildAt(0).PerformClick();
+            search.Text = "s";
+            Assert.True(Until(() => list.ChildCount == 10));
+            list.ScrollToPosition(9);
+            Assert.True(Until(() => list.ChildCount == 11));
+            var found = Texts(list, Resource.Id.tv_player_name);
+            Assert.Equal(found.Length, found.Distinct().Count());
+            Assert.All(found, name => Assert.Contains("s", name, StringComparison.OrdinalIgnoreCase));
             search.Text = "";
             Assert.True(Until(() => list.ChildCount == 10));
             list.ScrollToPosition(9);
@@ -106,6 +114,9 @@ namespace BELDEREN.Tests.Jobs
             list.GetChildAt(3).PerformClick();
             page.FindViewById<Button>(Resource.Id.btn_continue).PerformClick();
 
+            AndroidHost.TopActivity.FindViewById<Button>(Resource.Id.btn_back).PerformClick();
+            Assert.Same(page, AndroidHost.TopActivity);
+            page.FindViewById<Button>(Resource.Id.btn_continue).PerformClick();
             var message = Assert.IsType<WriteMessageActivity>(AndroidHost.TopActivity);
             Assert.Equal(new[] { "Add recipient", "Eva Santos", "Tiago Matos" }, Texts(message.FindViewById<RecyclerView>(Resource.Id.rv_recipients), Resource.Id.tv_label));
             message.FindViewById<EditText>(Resource.Id.et_message).Text = "See you at ten.";

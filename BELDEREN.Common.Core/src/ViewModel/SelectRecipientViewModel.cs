@@ -220,7 +220,7 @@ namespace BELDEREN.Common.Core.ViewModel
         /// Paging is blocked while a team filter is shown, so new rows are not appended to a
         /// filtered list.
         /// </summary>
-        public async Task AddPlayerItemsIfPossibleAsync()
+        public async Task AddPlayerItemsIfPossibleAsync(string name = null)
         {
             if (filteredRecipientsList.Count > 0)
             {
@@ -230,7 +230,7 @@ namespace BELDEREN.Common.Core.ViewModel
             if (currentPage < numberOfPage)
             {
                 currentPage++;
-                await LoadPageAsync(currentPage);
+                await LoadPageAsync(currentPage, name);
             }
         }
 
@@ -310,9 +310,9 @@ namespace BELDEREN.Common.Core.ViewModel
         private RelayCommand goToSendMessageCommand { get; set; }
         public RelayCommand GoToSendMessageCommand => goToSendMessageCommand ?? (goToSendMessageCommand = new RelayCommand(() =>
         {
-            // The selection is passed as a list, which the send-message screen reads as its
-            // recipients.
-            navigationService.NavigateTo("WriteMessageView", selectedRecipientsList, NavigationStackModeEnum.NORMAL);
+            // A copy of the selection is passed as a list, which the send-message screen reads as
+            // its recipients and puts its placeholder row into.
+            navigationService.NavigateTo("WriteMessageView", selectedRecipientsList.ToList(), NavigationStackModeEnum.NORMAL);
         }));
         #endregion
 

@@ -48,7 +48,7 @@ namespace BELDEREN.Common.Droid.Activities
             var list = FindViewById<RecyclerView>(Resource.Id.rv_recipients);
             list.SetLayoutManager(new LinearLayoutManager(this, RecyclerView.Vertical, false));
             list.SetAdapter(adapter);
-            list.AddOnScrollListener(new LoadMoreScrollListener(ViewModel.AddPlayerItemsIfPossibleAsync));
+            list.AddOnScrollListener(new LoadMoreScrollListener(() => ViewModel.AddPlayerItemsIfPossibleAsync(searchEditText.Text)));
             ViewModel.PropertyChanged += OnViewModelPropertyChanged;
             ViewModel.ActiveFiltersList.CollectionChanged += OnActiveFiltersChanged;
             ShowState();
