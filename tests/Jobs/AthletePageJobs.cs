@@ -217,8 +217,10 @@ namespace BELDEREN.Tests.Jobs
             Assert.True(Until(() => Rows(Resource.Id.sessionsList) == 1));
             Assert.Equal(new[] { "10:00 - 11:30" }, Texts(Resource.Id.sessionsList, Resource.Id.hourLabel));
             Row(Resource.Id.sessionsList, 0).PerformClick();
-            Assert.True(Until(() => AndroidHost.TopActivity is TrainingDetailActivity && Rows(Resource.Id.exercisesList) == 4));
-            Assert.Equal(new[] { "A1 Back squat", "B1 Jump squat", "C1 Flywheel squat", "D1 Tempo run" }, Texts(Resource.Id.exercisesList, Resource.Id.NameTextView));
+            Assert.True(Until(() => AndroidHost.TopActivity is TrainingDetailActivity && Rows(Resource.Id.exercisesList) == 5));
+            Assert.Equal(new[] { "A1 Back squat", "B1 Jump squat", "C1 Flywheel squat", "D1 Tempo run", "Warm-up jog" }, Texts(Resource.Id.exercisesList, Resource.Id.NameTextView));
+            // A name with no colour of its own keeps its row whole.
+            Assert.Equal("Easy jog", Texts(Resource.Id.exercisesList, Resource.Id.DescriptionTextView)[4]);
 
             Row(Resource.Id.exercisesList, 0).PerformClick();
             Assert.IsType<ExerciseActivity>(AndroidHost.TopActivity);
@@ -241,6 +243,8 @@ namespace BELDEREN.Tests.Jobs
             var feedback = session.Exercises[0].Traditional[0].Feedback;
             Assert.Equal((62.5m, 7), (feedback.Weight, feedback.RPE));
             Assert.Equal(1.12m, session.Exercises[1].Velocity[0].Feedback.VMedia);
+            Row(Resource.Id.exercisesList, 4).PerformClick();
+            Assert.IsType<ExerciseActivity>(AndroidHost.TopActivity);
         }
     }
 }

@@ -10,6 +10,9 @@ namespace BELDEREN.Common.Droid.Converters
         /// </summary>
         public static Color Convert(string color) => Color.ParseColor(color);
 
-        public static ColorStateList ConvertToColorStateList(string color) => ColorStateList.ValueOf(Convert(color));
+        /// <summary>
+        /// No tint list (null) for an empty colour, so the view keeps its own background.
+        /// </summary>
+        public static ColorStateList ConvertToColorStateList(string color) => string.IsNullOrEmpty(color) ? null : ColorStateList.ValueOf(Convert(color));
     }
 }
