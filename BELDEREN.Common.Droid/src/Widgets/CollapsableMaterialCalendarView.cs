@@ -126,11 +126,7 @@ namespace BELDEREN.Common.Droid.Widgets
 
                 // One-way bindings push CurrentDate into both views. They are cleared on detach
                 // and made again when the view is attached again.
-                bindings = new List<GalaSoft.MvvmLight.Helpers.Binding>()
-                {
-                    this.SetBinding(() => weekCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay),
-                    this.SetBinding(() => monthCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay)
-                };
+                bindings = BindCurrentDate();
 
                 // The cast requires the month calendar's parent in the layout to be a FrameLayout;
                 // any other parent throws InvalidCastException here and in OnTouch.
@@ -147,10 +143,15 @@ namespace BELDEREN.Common.Droid.Widgets
                 base.OnAttachedToWindow();
                 if (bindings.Count == 0)
                 {
-                    bindings.Add(this.SetBinding(() => weekCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay));
-                    bindings.Add(this.SetBinding(() => monthCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay));
+                    bindings = BindCurrentDate();
                 }
             }
+
+            List<GalaSoft.MvvmLight.Helpers.Binding> BindCurrentDate() => new List<GalaSoft.MvvmLight.Helpers.Binding>()
+            {
+                this.SetBinding(() => weekCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay),
+                this.SetBinding(() => monthCalendarView.CurrentDate, () => CurrentDate, BindingMode.OneWay)
+            };
 
             protected override void OnDetachedFromWindow()
             {
