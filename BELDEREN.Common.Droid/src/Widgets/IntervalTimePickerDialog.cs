@@ -16,15 +16,19 @@ namespace BELDEREN.Common.Droid.Widgets
 
         readonly string[] pickerIntervalValues;
 
+        // With interval labels the minute wheel's value is a label index, so the callback is handed
+        // that label's minute.
         public IntervalTimePickerDialog(Context context, int t, EventHandler<TimeSetEventArgs> callBack, int hourOfDay, int minute, bool is24HourView, string[] pickerIntervalValues = null)
-            : base(context, t, callBack, hourOfDay, minute, is24HourView)
+            : base(context, t, (sender, e) => callBack?.Invoke(sender, pickerIntervalValues?.Length > 0
+                ? new TimeSetEventArgs(e.View, e.HourOfDay, int.Parse(pickerIntervalValues[e.Minute])) : e),
+                hourOfDay, minute, is24HourView)
         {
             this.pickerIntervalValues = pickerIntervalValues;
 
             // A null or empty list keeps the standard minute wheel.
             if (pickerIntervalValues != null && pickerIntervalValues.Length > 0)
             {
-                SetupMinutePicker(view);
+                SetupMinutePicker(view, minute);
             }
         }
 
@@ -38,17 +42,19 @@ namespace BELDEREN.Common.Droid.Widgets
             base.SetView(view);
         }
 
-        void SetupMinutePicker(View view)
+        void SetupMinutePicker(View view, int minute)
         {
             var minutePicker = FindMinuteNumberPicker(view as ViewGroup);
 
             if (minutePicker != null)
             {
                 // Range is set to match the array length exactly. For example,
-                // {"00","15","30","45"} gives MaxValue 3, and each index maps to one label.
+                // {"00","15","30","45"} gives MaxValue 3, and each index maps to one label; the
+                // wheel starts on the last label at or before the given minute.
                 minutePicker.MinValue = 0;
                 minutePicker.MaxValue = pickerIntervalValues.Length - 1;
                 minutePicker.SetDisplayedValues(pickerIntervalValues);
+                minutePicker.Value = Math.Max(0, Array.FindLastIndex(pickerIntervalValues, label => int.Parse(label) <= minute));
             }
         }
 

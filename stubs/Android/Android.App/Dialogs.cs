@@ -186,17 +186,20 @@ namespace Android.App
         {
             var picker = new TimePicker(context) { Hour = hourOfDay, Minute = minute };
             SetView(picker);
-            SetButton((int)DialogButtonType.Positive, "OK", (sender, e) => callBack?.Invoke(this, new TimeSetEventArgs(picker.Hour, picker.Minute)));
+            SetButton((int)DialogButtonType.Positive, "OK", (sender, e) => callBack?.Invoke(this, new TimeSetEventArgs(picker, picker.Hour, picker.Minute)));
             SetButton((int)DialogButtonType.Negative, "Cancel", null);
         }
 
         public class TimeSetEventArgs : EventArgs
         {
-            public TimeSetEventArgs(int hourOfDay, int minute)
+            public TimeSetEventArgs(TimePicker view, int hourOfDay, int minute)
             {
+                View = view;
                 HourOfDay = hourOfDay;
                 Minute = minute;
             }
+
+            public TimePicker View { get; }
 
             public int HourOfDay { get; }
 
