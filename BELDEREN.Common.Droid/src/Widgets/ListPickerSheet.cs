@@ -19,17 +19,18 @@ namespace BELDEREN.Common.Droid.Widgets
         public event EventHandler<int> OnItemPicked;
 
         /// <summary>
-        /// SetItems must run before this. An empty list gives MaxValue -1.
+        /// SetItems must run before this. An empty list shows one blank row, and Done then picks
+        /// nothing.
         /// </summary>
         protected override View CreateChildView()
         {
             var numberPicker = new NumberPicker(Context)
             {
                 MinValue = 0,
-                MaxValue = items.Count - 1                
+                MaxValue = Math.Max(items.Count - 1, 0)
             };
 
-            numberPicker.SetDisplayedValues(items.ToArray());
+            numberPicker.SetDisplayedValues(items.Count > 0 ? items.ToArray() : new[] { string.Empty });
 
             // The index passed to Present should lie within 0 to Count - 1.
             numberPicker.Value = selectedItem;
@@ -44,8 +45,9 @@ namespace BELDEREN.Common.Droid.Widgets
 
         protected override void DoneButton_Click(object sender, EventArgs e)
         {
-            // Raised with the picked index before the base handler runs.
-            OnItemPicked?.Invoke(this, ((NumberPicker)ChildView).Value);
+            // Raised with the picked index, when there are items, before the base handler runs.
+            if (items.Count > 0)
+                OnItemPicked?.Invoke(this, ((NumberPicker)ChildView).Value);
             base.DoneButton_Click(sender, e);
         }
 
