@@ -16,8 +16,8 @@ namespace BELDEREN.Common.Droid.Widgets
 
         readonly string[] pickerIntervalValues;
 
-        // With interval labels the minute wheel's value is a label index, so the callback is handed
-        // that label's minute.
+        // With interval labels on the minute wheel its value is a label index, so the callback is
+        // handed that label's minute.
         public IntervalTimePickerDialog(Context context, int t, EventHandler<TimeSetEventArgs> callBack, int hourOfDay, int minute, bool is24HourView, string[] pickerIntervalValues = null)
             : base(context, t, (sender, e) => callBack?.Invoke(sender, pickerIntervalValues?.Length > 0
                 ? new TimeSetEventArgs(e.View, e.HourOfDay, int.Parse(pickerIntervalValues[e.Minute])) : e),
@@ -25,10 +25,11 @@ namespace BELDEREN.Common.Droid.Widgets
         {
             this.pickerIntervalValues = pickerIntervalValues;
 
-            // A null or empty list keeps the standard minute wheel.
-            if (pickerIntervalValues != null && pickerIntervalValues.Length > 0)
+            // A null or empty list keeps the standard minute wheel. So does a picker with no minute
+            // wheel to relabel; clearing the list there makes the callback above keep the minute.
+            if (pickerIntervalValues != null && pickerIntervalValues.Length > 0 && !SetupMinutePicker(view, minute))
             {
-                SetupMinutePicker(view, minute);
+                pickerIntervalValues = null;
             }
         }
 
@@ -42,7 +43,10 @@ namespace BELDEREN.Common.Droid.Widgets
             base.SetView(view);
         }
 
-        void SetupMinutePicker(View view, int minute)
+        /// <summary>
+        /// Relabels the minute wheel, if the view has one, and tells whether it did.
+        /// </summary>
+        bool SetupMinutePicker(View view, int minute)
         {
             var minutePicker = FindMinuteNumberPicker(view as ViewGroup);
 
@@ -56,6 +60,8 @@ namespace BELDEREN.Common.Droid.Widgets
                 minutePicker.SetDisplayedValues(pickerIntervalValues);
                 minutePicker.Value = Math.Max(0, Array.FindLastIndex(pickerIntervalValues, label => int.Parse(label) <= minute));
             }
+
+            return minutePicker != null;
         }
 
         /// <summary>
